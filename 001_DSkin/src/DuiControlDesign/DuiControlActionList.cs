@@ -1,0 +1,50 @@
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DSkin.DirectUI;
+using DSkin.Controls;
+
+namespace DuiControlDesign
+{
+    /// <summary>
+    /// Smart-tag panel for a control that hosts DirectUI child controls.
+    /// </summary>
+    internal class DuiControlActionList : DesignerActionList
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private PropertyDescriptor GetProperty(string propertyName)
+        {
+            return default(PropertyDescriptor);
+        }
+        
+        /// <summary>
+        /// Content serialization makes the designer write out each child control, not a reference
+        /// to the collection.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        [System.ComponentModel.Description("DirectUI控件集合")]
+        public DuiControlCollection Items
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(DuiControlCollection);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Builds the panel entries; properties left out of the returned collection do not show on
+        /// the panel.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override DesignerActionItemCollection GetSortedActionItems()
+        {
+            return default(DesignerActionItemCollection);
+        }
+    }
+}

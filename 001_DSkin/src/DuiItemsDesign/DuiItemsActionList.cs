@@ -1,0 +1,35 @@
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using DSkin.Common;
+using DSkin.DirectUI;
+
+namespace DuiItemsDesign
+{
+    internal class DuiItemsActionList : DesignerActionList
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private PropertyDescriptor GetProperty(string propertyName)
+        {
+            return default(PropertyDescriptor);
+        }
+        
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        [System.ComponentModel.Description("DirectUI控件集合")]
+        public DuiControlCollection Items
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(DuiControlCollection);
+            }
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override DesignerActionItemCollection GetSortedActionItems()
+        {
+            return default(DesignerActionItemCollection);
+        }
+    }
+}

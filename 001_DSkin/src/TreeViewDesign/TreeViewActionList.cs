@@ -1,0 +1,50 @@
+using System.ComponentModel;
+using System.Drawing.Design;
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+
+using DSkin.Common;
+using DSkin.Controls;
+
+namespace TreeViewDesign
+{
+    /// <summary>
+    /// Smart-tag panel for the tree view that exposes its nodes.
+    /// </summary>
+    internal class TreeViewActionList : DesignerActionList
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private PropertyDescriptor GetProperty(string propertyName)
+        {
+            return default(PropertyDescriptor);
+        }
+        
+        /// <summary>
+        /// Content serialization makes the designer write out each node, not a reference to the
+        /// collection.
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        [System.ComponentModel.Description("Nodes项集合")]
+        public Collection<DSkinTreeViewNode> Nodes
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(Collection<DSkinTreeViewNode>);
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        
+        /// <summary>
+        /// Builds the panel entries for the tree view.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override DesignerActionItemCollection GetSortedActionItems()
+        {
+            return default(DesignerActionItemCollection);
+        }
+    }
+}
