@@ -12,6 +12,10 @@ namespace DuiControlDesign
     /// </summary>
     internal class DuiControlActionList : DesignerActionList
     {
+        public DuiControlActionList(IComponent component) : base(component)
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {

@@ -9,6 +9,10 @@ namespace DuiItemsDesign
 {
     internal class DuiItemsActionList : DesignerActionList
     {
+        public DuiItemsActionList(IComponent component) : base(component)
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {

@@ -13,6 +13,10 @@ namespace DynamicListBoxDesign
     /// </summary>
     internal class DynamicListBoxActionList : DesignerActionList
     {
+        public DynamicListBoxActionList(IComponent component) : base(component)
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {

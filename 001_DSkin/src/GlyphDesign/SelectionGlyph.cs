@@ -9,6 +9,13 @@ namespace GlyphDesign
     /// </summary>
     internal class SelectionGlyph : Glyph
     {
+        private readonly Rectangle bounds;
+
+        public SelectionGlyph(Rectangle bounds) : base(new MouseUpBehavior())
+        {
+            this.bounds = bounds;
+        }
+
         #region Bounds 属性
 
         /// <summary>

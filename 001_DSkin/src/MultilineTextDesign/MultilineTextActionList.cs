@@ -12,6 +12,10 @@ namespace MultilineTextDesign
     /// </summary>
     internal class MultilineTextActionList : DesignerActionList
     {
+        public MultilineTextActionList(IComponent component) : base(component)
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {

@@ -13,6 +13,10 @@ namespace TreeViewDesign
     /// </summary>
     internal class TreeViewActionList : DesignerActionList
     {
+        public TreeViewActionList(IComponent component) : base(component)
+        {
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {

@@ -15,6 +15,10 @@ namespace DSkin.Design
     /// </summary>
     public class DSkinGridListSmartTagSupportActionList : DesignerActionList
     {
+        public DSkinGridListSmartTagSupportActionList(IComponent component) : base(component)
+        {
+        }
+
         /// <summary>
         /// Property lookups go through this helper so that changes made from the panel pass through
         /// the component's property descriptors.

@@ -10,6 +10,10 @@ namespace DSkin.Design
     /// </summary>
     public class DSkinTabItemCollectionEditor : DuiControlCollectionEditor
     {
+        public DSkinTabItemCollectionEditor(Type type) : base(type)
+        {
+        }
+
         /// <summary>
         /// Replaces the types offered by the base editor's "new item" drop-down with the ones tab
         /// items allow.

@@ -12,6 +12,10 @@ namespace DSkin.Design
     /// </summary>
     public class DuiControlCollectionEditor : CollectionEditor
     {
+        public DuiControlCollectionEditor(Type type) : base(type)
+        {
+        }
+
         /// <summary>
         /// Static, so a change here affects every editor instance in the designer process.
         /// </summary>
