@@ -8,7 +8,7 @@ using System.Drawing.Printing;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WinFormsControlLib.Models;
+using WinFormsControlLib.models;
 using DSkin.Common;
 using DSkin.DirectUI;
 using WinFormsControlLib.controls.helper;
@@ -451,6 +451,11 @@ namespace WinFormsControlLib.controls
                                     {
                                         object value2 = DSkinGridList.GetItemData(dataItem, dataPropertyName);
                                         cell.Value = value2;
+                                    }
+                                    else if (col == gridList.Columns[0])
+                                    {
+                                        // The checkbox column's tick comes from selectKeys, as in the branch below.
+                                        cell.Value = selectKeys.Contains(GetObjectValue(dataItem));
                                     }
                                     else
                                     {

@@ -7,27 +7,20 @@ using DSkin.DirectUI;
 
 namespace DSkin.Controls
 {
+    /// <summary>
+    /// 按钮：画出底色（悬停、按下时换色）、图片、文字和边框
+    /// </summary>
     public class DSkinButton : Button
     {
-        private Color buttonBorderColor;
-        private int buttonBorderWidth = 1;
-        private bool showButtonBorder = true;
+        private bool hover;
+        private bool pressed;
 
-        public DSkinButton()
-        {
-            FlatStyle = FlatStyle.Flat;
-            UpdateBorder();
-        }
-
-        /// <summary>
-        /// 底色，即按钮的背景色
-        /// </summary>
         public Color BaseColor { get { return BackColor; } set { BackColor = value; } }
-        public Color HoverColor { get { return FlatAppearance.MouseOverBackColor; } set { FlatAppearance.MouseOverBackColor = value; } }
-        public Color PressColor { get { return FlatAppearance.MouseDownBackColor; } set { FlatAppearance.MouseDownBackColor = value; } }
-        public Color ButtonBorderColor { get { return buttonBorderColor; } set { buttonBorderColor = value; UpdateBorder(); } }
-        public int ButtonBorderWidth { get { return buttonBorderWidth; } set { buttonBorderWidth = value; UpdateBorder(); } }
-        public bool ShowButtonBorder { get { return showButtonBorder; } set { showButtonBorder = value; UpdateBorder(); } }
+        public Color HoverColor { get; set; }
+        public Color PressColor { get; set; }
+        public Color ButtonBorderColor { get; set; }
+        public int ButtonBorderWidth { get; set; } = 1;
+        public bool ShowButtonBorder { get; set; } = true;
         public Image NormalImage { get; set; }
         public Image HoverImage { get; set; }
         public Image PressedImage { get; set; }
@@ -37,15 +30,43 @@ namespace DSkin.Controls
         public Size ImageSize { get; set; }
         public Borders Borders { get; } = new Borders();
 
-        private void UpdateBorder()
+        protected override void OnMouseEnter(System.EventArgs e) { hover = true; Invalidate(); base.OnMouseEnter(e); }
+        protected override void OnMouseLeave(System.EventArgs e) { hover = false; Invalidate(); base.OnMouseLeave(e); }
+        protected override void OnMouseDown(MouseEventArgs mevent) { pressed = true; Invalidate(); base.OnMouseDown(mevent); }
+        protected override void OnMouseUp(MouseEventArgs mevent) { pressed = false; Invalidate(); base.OnMouseUp(mevent); }
+
+        protected override void OnPaint(PaintEventArgs pevent)
         {
-            FlatAppearance.BorderColor = buttonBorderColor.A > 0 ? buttonBorderColor : BackColor;
-            FlatAppearance.BorderSize = showButtonBorder ? buttonBorderWidth : 0;
+            Graphics g = pevent.Graphics;
+            Color fill = pressed && !PressColor.IsEmpty ? PressColor : hover && !HoverColor.IsEmpty ? HoverColor : BackColor;
+            g.Clear(fill.A > 0 ? fill : Parent?.BackColor ?? SystemColors.Control);
+            if (Image != null)
+            {
+                Size size = ImageSize.IsEmpty ? Image.Size : ImageSize;
+                int x = (ImageAlign & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? 0
+                      : (ImageAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? Width - size.Width : (Width - size.Width) / 2;
+                g.DrawImage(Image, new Rectangle(x + ImageOffset.X, (Height - size.Height) / 2 + ImageOffset.Y, size.Width, size.Height));
+            }
+            TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter;
+            Rectangle rect = Rectangle.Inflate(ClientRectangle, -TextPadding, 0);
+            TextRenderer.DrawText(g, Text, Font, rect, Enabled ? ForeColor : SystemColors.GrayText, flags);
+            if (ShowButtonBorder && ButtonBorderWidth > 0 && ButtonBorderColor.A > 0)
+            {
+                using (Pen pen = new Pen(ButtonBorderColor, ButtonBorderWidth))
+                {
+                    g.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
+                }
+            }
         }
     }
 
     public class DSkinLabel : Label
     {
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
+
         public Borders Borders { get; } = new Borders();
 
         protected override void OnPaint(PaintEventArgs e)
@@ -183,6 +204,11 @@ namespace DSkin.Controls
     public class DSkinUserControl : UserControl
     {
         public Borders Borders { get; } = new Borders();
+
+        /// <summary>
+        /// 只保存：界面按设计时的像素布局，不随本机字体缩放
+        /// </summary>
+        public new AutoScaleMode AutoScaleMode { get; set; }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -8,8 +8,16 @@ namespace DSkin.Controls
     /// <summary>
     /// 下拉框：Items放在InnerListBox中，点击时在下拉层中显示
     /// </summary>
-    public class DSkinComboBox : DSkinButton
+    public class DSkinComboBox : DSkinButton, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public DSkinComboBox()
         {
             InnerListBox = new DSkinListBox { Size = new Size(100, 150) };

@@ -13,8 +13,16 @@ namespace DSkin.Controls
     /// <summary>
     /// 表格：表头是各列的Item元素，每行的单元格由CellControl元素显示；DataSource加DataBind按页生成行
     /// </summary>
-    public class DSkinGridList : Control
+    public class DSkinGridList : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly DuiHost host;
         private int rowHeight = 26;
         private int columnHeight = 30;

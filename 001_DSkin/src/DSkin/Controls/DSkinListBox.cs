@@ -9,8 +9,16 @@ namespace DSkin.Controls
     /// <summary>
     /// 列表框：Items是DirectUI元素，自上而下排列（Ulmul时按ItemSize并排），点击选中，滚轮和滚动条滚动
     /// </summary>
-    public class DSkinListBox : Control
+    public class DSkinListBox : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly DuiBaseControl itemsPanel = new DuiBaseControl();
         private readonly DuiScrollBar scrollBar = new DuiScrollBar { ShowArrow = false, Visible = false };
         private DuiBaseControl selectedItem;

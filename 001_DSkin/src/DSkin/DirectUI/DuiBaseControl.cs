@@ -232,7 +232,12 @@ namespace DSkin.DirectUI
 
         protected override void InsertItem(int index, DuiBaseControl item)
         {
-            item.Parent?.Controls.Remove(item);
+            if (item.Parent != null)
+            {
+                // 一个元素只属于一个父元素：再次加入时先从原处移走
+                item.Parent.Controls.Remove(item);
+                index = Math.Min(index, Count);
+            }
             item.Parent = owner;
             base.InsertItem(index, item);
             LayoutChildren(owner.Size);

@@ -30,6 +30,11 @@ namespace DSkin.Forms
         public SystemButtonColors MaxBox { get; } = new SystemButtonColors();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public SystemButtonColors MinBox { get; } = new SystemButtonColors();
+
+        /// <summary>
+        /// 只保存：界面按设计时的像素布局，不随本机字体缩放
+        /// </summary>
+        public new AutoScaleMode AutoScaleMode { get; set; }
     }
 
     /// <summary>
