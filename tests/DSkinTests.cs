@@ -7,6 +7,9 @@ using DSkin.Controls;
 using DSkin.DirectUI;
 using Xunit;
 
+// WinForms controls and the shared proxy setting want one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class DSkinTests
 {
     public class Item

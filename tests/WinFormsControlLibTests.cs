@@ -533,7 +533,7 @@ public class WinFormsControlLibTests : IDisposable
         Assert.Equal(new[] { "第一行", "第二行" }, lines);
     }
 
-    private static IEnumerable<Control> Descendants(Control parent)
+    internal static IEnumerable<Control> Descendants(Control parent)
     {
         foreach (Control c in parent.Controls)
         {

@@ -450,7 +450,7 @@ public static class Tools
     }
     public static bool DeskExists()
     {
-        return System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" +  "星辰CS平台.lnk");
+        return System.IO.File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" +  "示例CS平台.lnk");
     }
     // 在桌面创建目标的快捷方式
     public static bool CreateDesktopShortcut(string FileName, string exePath)

@@ -31,6 +31,7 @@ namespace DSkin.Controls
         public DSkinGridList()
         {
             DoubleBuffered = true;
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             host = new DuiHost(this);
             Columns.ItemsChanged += (s, e) =>
             {

@@ -28,6 +28,7 @@ namespace DSkin.Controls
         public DSkinListBox()
         {
             DoubleBuffered = true;
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             DuiHost host = new DuiHost(this);
             host.Root.Controls.Add(itemsPanel);
             host.Root.Controls.Add(scrollBar);
