@@ -12,6 +12,11 @@ namespace CsPlatform
     public static class OperateIniFile
     {
         /// <summary>
+        /// 不写BOM：游戏按纯文本读取cfg
+        /// </summary>
+        private static readonly Encoding encoding = new UTF8Encoding(false);
+
+        /// <summary>
         /// 读取[section]下key的值，没有时返回默认值
         /// </summary>
         public static string ReadIniData(string section, string key, string noText, string iniFilePath)
@@ -19,7 +24,7 @@ namespace CsPlatform
             if (!File.Exists(iniFilePath))
                 return noText;
             string current = null;
-            foreach (string raw in File.ReadAllLines(iniFilePath, Encoding.Default))
+            foreach (string raw in File.ReadAllLines(iniFilePath, encoding))
             {
                 string line = raw.Trim();
                 if (line.StartsWith("[") && line.EndsWith("]"))
@@ -35,7 +40,7 @@ namespace CsPlatform
         /// </summary>
         public static bool WriteIniData(string section, string key, string value, string iniFilePath)
         {
-            List<string> lines = File.Exists(iniFilePath) ? File.ReadAllLines(iniFilePath, Encoding.Default).ToList() : new List<string>();
+            List<string> lines = File.Exists(iniFilePath) ? File.ReadAllLines(iniFilePath, encoding).ToList() : new List<string>();
             int start = lines.FindIndex(l => l.Trim() == "[" + section + "]");
             if (start < 0)
             {
@@ -50,7 +55,7 @@ namespace CsPlatform
                 lines[at] = key + "=" + value;
             else
                 lines.Insert(end, key + "=" + value);
-            File.WriteAllLines(iniFilePath, lines, Encoding.Default);
+            File.WriteAllLines(iniFilePath, lines, encoding);
             return true;
         }
 
@@ -59,7 +64,7 @@ namespace CsPlatform
         /// </summary>
         public static void WriteCfgData(List<string> lines, string path)
         {
-            File.WriteAllLines(path, lines, Encoding.Default);
+            File.WriteAllLines(path, lines, encoding);
         }
 
         /// <summary>
@@ -68,12 +73,12 @@ namespace CsPlatform
         public static void WriteCfg(string path)
         {
             const string exec = "exec ylcs.cfg";
-            string text = File.Exists(path) ? File.ReadAllText(path, Encoding.Default) : "";
+            string text = File.Exists(path) ? File.ReadAllText(path, encoding) : "";
             if (text.Split('\n').Any(l => l.Trim() == exec))
                 return;
             if (text.Length > 0 && !text.EndsWith("\n"))
                 text += Environment.NewLine;
-            File.WriteAllText(path, text + exec + Environment.NewLine, Encoding.Default);
+            File.WriteAllText(path, text + exec + Environment.NewLine, encoding);
         }
     }
 }

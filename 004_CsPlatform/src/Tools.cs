@@ -52,7 +52,8 @@ public static class Tools
         {
             Process.Start(new ProcessStartInfo {
                 WorkingDirectory = Path,
-                FileName = exe,
+                // The folder is given with the name: Mono does not look for a relative name in WorkingDirectory.
+                FileName = Path + exe,
                 Arguments = Flag
             });
         }

@@ -163,7 +163,7 @@ namespace DSkin.DirectUI
                 if (!child.Visible || child.Width <= 0 || child.Height <= 0)
                     continue;
                 var state = g.Save();
-                g.TranslateTransform(child.location.X, child.location.Y);
+                g.TranslateTransform(child.Left, child.Top);
                 g.IntersectClip(child.ClientRectangle);
                 child.PaintAll(g);
                 g.Restore(state);
