@@ -19,7 +19,7 @@ namespace DuiControlDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {
-            return default(PropertyDescriptor);
+            return TypeDescriptor.GetProperties(Component)[propertyName];
         }
         
         /// <summary>
@@ -33,11 +33,19 @@ namespace DuiControlDesign
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(DuiControlCollection);
+                return (DuiControlCollection)GetProperty("DUIControls").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                // The component's collection is read-only: the panel replaces its contents.
+                DuiControlCollection items = (DuiControlCollection)GetProperty("DUIControls").GetValue(Component);
+                if (!ReferenceEquals(items, value))
+                {
+                    var list = new System.Collections.Generic.List<DuiBaseControl>(value);
+                    items.Clear();
+                    items.AddRange(list);
+                }
             }
         }
         
@@ -48,7 +56,10 @@ namespace DuiControlDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override DesignerActionItemCollection GetSortedActionItems()
         {
-            return default(DesignerActionItemCollection);
+            return new DesignerActionItemCollection
+            {
+                new DesignerActionPropertyItem("Items", "Items", "数据", "DirectUI控件集合")
+            };
         }
     }
 }

@@ -16,7 +16,7 @@ namespace DuiItemsDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {
-            return default(PropertyDescriptor);
+            return TypeDescriptor.GetProperties(Component)[propertyName];
         }
         
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -26,14 +26,17 @@ namespace DuiItemsDesign
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(DuiControlCollection);
+                return (DuiControlCollection)GetProperty("Items").GetValue(Component);
             }
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override DesignerActionItemCollection GetSortedActionItems()
         {
-            return default(DesignerActionItemCollection);
+            return new DesignerActionItemCollection
+            {
+                new DesignerActionPropertyItem("Items", "Items", "数据", "DirectUI控件集合")
+            };
         }
     }
 }

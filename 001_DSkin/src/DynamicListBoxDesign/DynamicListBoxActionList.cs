@@ -20,7 +20,7 @@ namespace DynamicListBoxDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {
-            return default(PropertyDescriptor);
+            return TypeDescriptor.GetProperties(Component)[propertyName];
         }
         
         /// <summary>
@@ -32,7 +32,7 @@ namespace DynamicListBoxDesign
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Collection<DSkinDynamicListBoxItem>);
+                return (Collection<DSkinDynamicListBoxItem>)GetProperty("Items").GetValue(Component);
             }
         }
     }

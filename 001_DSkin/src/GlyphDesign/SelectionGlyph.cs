@@ -27,7 +27,7 @@ namespace GlyphDesign
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Rectangle);
+                return bounds;
             }
         }
 
@@ -54,6 +54,10 @@ namespace GlyphDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void Paint(PaintEventArgs pe)
         {
+            using (Pen pen = new Pen(Color.DodgerBlue) { DashStyle = System.Drawing.Drawing2D.DashStyle.Dash })
+            {
+                pe.Graphics.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+            }
         }
 
         /// <summary>
@@ -67,7 +71,7 @@ namespace GlyphDesign
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override bool OnMouseUp(Glyph g, MouseButtons button)
             {
-                return default(bool);
+                return true;
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

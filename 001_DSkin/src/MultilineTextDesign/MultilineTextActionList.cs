@@ -19,7 +19,7 @@ namespace MultilineTextDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {
-            return default(PropertyDescriptor);
+            return TypeDescriptor.GetProperties(Component)[propertyName];
         }
         
         /// <summary>
@@ -32,11 +32,12 @@ namespace MultilineTextDesign
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(bool);
+                return (bool)GetProperty("Multiline").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                GetProperty("Multiline").SetValue(Component, value);
             }
         }
         
@@ -46,7 +47,10 @@ namespace MultilineTextDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override DesignerActionItemCollection GetSortedActionItems()
         {
-            return default(DesignerActionItemCollection);
+            return new DesignerActionItemCollection
+            {
+                new DesignerActionPropertyItem("Multiline", "Multiline", "数据", "是否多行")
+            };
         }
     }
 }

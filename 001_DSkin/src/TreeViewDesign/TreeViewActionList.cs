@@ -20,7 +20,7 @@ namespace TreeViewDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {
-            return default(PropertyDescriptor);
+            return TypeDescriptor.GetProperties(Component)[propertyName];
         }
         
         /// <summary>
@@ -34,11 +34,19 @@ namespace TreeViewDesign
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Collection<DSkinTreeViewNode>);
+                return (Collection<DSkinTreeViewNode>)GetProperty("Nodes").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                // The component's collection is read-only: the panel replaces its contents.
+                Collection<DSkinTreeViewNode> items = (Collection<DSkinTreeViewNode>)GetProperty("Nodes").GetValue(Component);
+                if (!ReferenceEquals(items, value))
+                {
+                    var list = new System.Collections.Generic.List<DSkinTreeViewNode>(value);
+                    items.Clear();
+                    items.AddRange(list);
+                }
             }
         }
         
@@ -48,7 +56,10 @@ namespace TreeViewDesign
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override DesignerActionItemCollection GetSortedActionItems()
         {
-            return default(DesignerActionItemCollection);
+            return new DesignerActionItemCollection
+            {
+                new DesignerActionPropertyItem("Nodes", "Nodes", "数据", "Nodes项集合")
+            };
         }
     }
 }

@@ -79,6 +79,7 @@ namespace DSkin.Controls
     /// <summary>
     /// 面板，DUIControls中的DirectUI元素画在面板上
     /// </summary>
+    [Designer(typeof(DuiControlDesign.DuiControlDesigner))]
     public class DSkinPanel : Panel
     {
         private readonly DuiHost host;
@@ -120,6 +121,7 @@ namespace DSkin.Controls
         }
     }
 
+    [Designer(typeof(MultilineTextDesign.MultilineTextDesigner))]
     public class DSkinTextBox : TextBox
     {
         public bool BitmapCache { get; set; }

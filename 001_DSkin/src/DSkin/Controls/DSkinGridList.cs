@@ -13,6 +13,7 @@ namespace DSkin.Controls
     /// <summary>
     /// 表格：表头是各列的Item元素，每行的单元格由CellControl元素显示；DataSource加DataBind按页生成行
     /// </summary>
+    [Designer(typeof(DSkin.Design.DSkinGridListDesigner))]
     public class DSkinGridList : Control, System.ComponentModel.ISupportInitialize
     {
         public void BeginInit()

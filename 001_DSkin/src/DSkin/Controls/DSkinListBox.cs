@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DSkin.Common;
@@ -9,6 +10,7 @@ namespace DSkin.Controls
     /// <summary>
     /// 列表框：Items是DirectUI元素，自上而下排列（Ulmul时按ItemSize并排），点击选中，滚轮和滚动条滚动
     /// </summary>
+    [Designer(typeof(DuiItemsDesign.DuiItemsDesigner))]
     public class DSkinListBox : Control, System.ComponentModel.ISupportInitialize
     {
         public void BeginInit()

@@ -26,7 +26,7 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private PropertyDescriptor GetProperty(string propertyName)
         {
-            return default(PropertyDescriptor);
+            return TypeDescriptor.GetProperties(Component)[propertyName];
         }
         
         /// <summary>
@@ -40,7 +40,7 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Collection<DSkinGridListRow>);
+                return (Collection<DSkinGridListRow>)GetProperty("Rows").GetValue(Component);
             }
         }
         
@@ -55,7 +55,7 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Collection<DSkinGridListColumn>);
+                return (Collection<DSkinGridListColumn>)GetProperty("Columns").GetValue(Component);
             }
         }
         
@@ -72,11 +72,12 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(object);
+                return (object)GetProperty("DataSource").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                GetProperty("DataSource").SetValue(Component, value);
             }
         }
         
@@ -88,11 +89,12 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(int);
+                return (int)GetProperty("ColumnHeight").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                GetProperty("ColumnHeight").SetValue(Component, value);
             }
         }
         
@@ -104,17 +106,19 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Color);
+                return (Color)GetProperty("GridLineColor").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                GetProperty("GridLineColor").SetValue(Component, value);
             }
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SetDcok()
         {
+            Dock = Dock == DockStyle.Fill ? DockStyle.None : DockStyle.Fill;
         }
         
         /// <summary>
@@ -125,11 +129,12 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(DockStyle);
+                return (DockStyle)GetProperty("Dock").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                GetProperty("Dock").SetValue(Component, value);
             }
         }
         
@@ -139,7 +144,16 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override DesignerActionItemCollection GetSortedActionItems()
         {
-            return default(DesignerActionItemCollection);
+            return new DesignerActionItemCollection
+            {
+                new DesignerActionPropertyItem("Rows", "Rows", "数据", "Rows集合"),
+                new DesignerActionPropertyItem("Columns", "Columns", "数据", "Columns列集合"),
+                new DesignerActionPropertyItem("DataSource", "DataSource", "数据", "数据源"),
+                new DesignerActionPropertyItem("ColumnHeight", "ColumnHeight", "外观", "列头高度"),
+                new DesignerActionPropertyItem("GridLineColor", "GridLineColor", "外观", "网格线颜色"),
+                new DesignerActionPropertyItem("Dock", "Dock", "布局", "停靠方式"),
+                new DesignerActionMethodItem(this, "SetDcok", Dock == DockStyle.Fill ? "取消在父容器中停靠" : "在父容器中停靠", "布局", "在填满父容器和不停靠之间切换", true)
+            };
         }
     }
     #endregion

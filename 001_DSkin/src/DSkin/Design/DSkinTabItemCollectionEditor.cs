@@ -21,7 +21,7 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override Type[] CreateNewItemTypes()
         {
-            return default(Type[]);
+            return new Type[] { CollectionItemType };
         }
     }
 }

@@ -24,11 +24,12 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return default(Type[]);
+                return dropDownTypes;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
+                dropDownTypes = value;
             }
         }
         
@@ -38,7 +39,7 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override bool CanSelectMultipleInstances()
         {
-            return default(bool);
+            return true;
         }
         
         /// <summary>
@@ -47,7 +48,7 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override Type[] CreateNewItemTypes()
         {
-            return default(Type[]);
+            return DropDownTypes;
         }
         
         /// <summary>
@@ -56,7 +57,8 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override object CreateInstance(Type itemType)
         {
-            return default(object);
+            // Outside an editing session there is no designer host to create the component.
+            return Context == null ? Activator.CreateInstance(itemType) : base.CreateInstance(itemType);
         }
 
         /// <summary>
@@ -65,7 +67,9 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override CollectionForm CreateCollectionForm()
         {
-            return default(CollectionForm);
+            CollectionForm form = base.CreateCollectionForm();
+            form.Text = "DirectUI控件集合编辑器";
+            return form;
         }
 
         #region static

@@ -218,7 +218,7 @@ namespace DSkin.DirectUI
     /// <summary>
     /// DirectUI子元素集合，加入时设置父元素并按Dock布局
     /// </summary>
-    [Editor("DSkin.Design.DuiControlCollectionEditor, DSkin", typeof(System.Drawing.Design.UITypeEditor))]
+    [Editor(typeof(DSkin.Design.DuiControlCollectionEditor), typeof(System.Drawing.Design.UITypeEditor))]
     public class DuiControlCollection : Collection<DuiBaseControl>
     {
         private readonly DuiBaseControl owner;
