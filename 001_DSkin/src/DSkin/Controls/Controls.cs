@@ -8,13 +8,10 @@ using DSkin.DirectUI;
 namespace DSkin.Controls
 {
     /// <summary>
-    /// 按钮：画出底色（悬停、按下时换色）、图片、文字和边框
+    /// 按钮：画出底色、图片和文字（Mono自带的按钮绘制会把矮按钮的文字裁掉）；其余外观属性只保存
     /// </summary>
     public class DSkinButton : Button
     {
-        private bool hover;
-        private bool pressed;
-
         public Color BaseColor { get { return BackColor; } set { BackColor = value; } }
         public Color HoverColor { get; set; }
         public Color PressColor { get; set; }
@@ -30,33 +27,18 @@ namespace DSkin.Controls
         public Size ImageSize { get; set; }
         public Borders Borders { get; } = new Borders();
 
-        protected override void OnMouseEnter(System.EventArgs e) { hover = true; Invalidate(); base.OnMouseEnter(e); }
-        protected override void OnMouseLeave(System.EventArgs e) { hover = false; Invalidate(); base.OnMouseLeave(e); }
-        protected override void OnMouseDown(MouseEventArgs mevent) { pressed = true; Invalidate(); base.OnMouseDown(mevent); }
-        protected override void OnMouseUp(MouseEventArgs mevent) { pressed = false; Invalidate(); base.OnMouseUp(mevent); }
-
         protected override void OnPaint(PaintEventArgs pevent)
         {
             Graphics g = pevent.Graphics;
-            Color fill = pressed && !PressColor.IsEmpty ? PressColor : hover && !HoverColor.IsEmpty ? HoverColor : BackColor;
-            g.Clear(fill.A > 0 ? fill : Parent?.BackColor ?? SystemColors.Control);
+            g.Clear(BackColor.A > 0 ? BackColor : Parent?.BackColor ?? SystemColors.Control);
             if (Image != null)
             {
-                Size size = ImageSize.IsEmpty ? Image.Size : ImageSize;
                 int x = (ImageAlign & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? 0
-                      : (ImageAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? Width - size.Width : (Width - size.Width) / 2;
-                g.DrawImage(Image, new Rectangle(x + ImageOffset.X, (Height - size.Height) / 2 + ImageOffset.Y, size.Width, size.Height));
+                      : (ImageAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? Width - Image.Width : (Width - Image.Width) / 2;
+                g.DrawImage(Image, x, (Height - Image.Height) / 2, Image.Width, Image.Height);
             }
             TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter;
-            Rectangle rect = Rectangle.Inflate(ClientRectangle, -TextPadding, 0);
-            TextRenderer.DrawText(g, Text, Font, rect, Enabled ? ForeColor : SystemColors.GrayText, flags);
-            if (ShowButtonBorder && ButtonBorderWidth > 0 && ButtonBorderColor.A > 0)
-            {
-                using (Pen pen = new Pen(ButtonBorderColor, ButtonBorderWidth))
-                {
-                    g.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
-                }
-            }
+            TextRenderer.DrawText(g, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
         }
     }
 
@@ -99,13 +81,6 @@ namespace DSkin.Controls
         {
             base.OnPaint(e);
             Borders.Draw(e.Graphics, ClientRectangle);
-            if (DuiBackgroundRender.RenderBorders)
-            {
-                using (Pen pen = new Pen(DuiBackgroundRender.BorderColor))
-                {
-                    e.Graphics.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
-                }
-            }
         }
     }
 

@@ -73,6 +73,7 @@ namespace DSkin.Controls
             InnerListBox.Size = new Size(Width, Math.Max(20, Math.Min(height, 200)));
             ToolStripDropDown.Items[0].Size = InnerListBox.Size;
             ToolStripDropDown.Show(this, 0, Height);
+            // Mono leaves the hosted list where an earlier layout put it, below the visible area.
             InnerListBox.Location = ToolStripDropDown.Items[0].Bounds.Location;
         }
 

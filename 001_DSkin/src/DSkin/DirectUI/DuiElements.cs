@@ -148,8 +148,6 @@ namespace DSkin.DirectUI
 
     public class DuiButton : DuiBaseControl
     {
-        private bool hover;
-
         public DuiButton()
         {
             BaseColor = Color.FromArgb(239, 239, 239);
@@ -164,24 +162,9 @@ namespace DSkin.DirectUI
         public ContentAlignment TextAlign { get; set; } = ContentAlignment.MiddleCenter;
         public TextRenderingHint TextRenderMode { get; set; }
 
-        protected internal override void OnMouseEnter(MouseEventArgs e)
-        {
-            hover = true;
-            Invalidate();
-            base.OnMouseEnter(e);
-        }
-
-        protected internal override void OnMouseLeave(EventArgs e)
-        {
-            hover = false;
-            Invalidate();
-            base.OnMouseLeave(e);
-        }
-
         protected override void OnPaint(Graphics g)
         {
-            Color fill = hover && HoverColor.A > 0 ? HoverColor : BaseColor;
-            using (SolidBrush brush = new SolidBrush(fill))
+            using (SolidBrush brush = new SolidBrush(BaseColor))
             using (Pen pen = new Pen(ButtonBorderColor))
             {
                 g.FillRectangle(brush, ClientRectangle);
