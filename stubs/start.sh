@@ -25,7 +25,6 @@ sleep 1
 
 export MONO_IOMAP=all
 export http_proxy="http://127.0.0.1:$PORT"
-export PATH="$STUBS/bin:$PATH"
 cd "$BIN"
 mono CsPlatform.exe "$@"
 # Started without the launch signature, CsPlatform hands over to MelraRia.exe, which starts it again.

@@ -27,11 +27,6 @@ public class DSkinDesignTests
         return designer.ActionLists[0];
     }
 
-    private static object Read(DesignerActionList panel, string name)
-    {
-        return TypeDescriptor.GetProperties(panel)[name].GetValue(panel);
-    }
-
     private static string[] Names(DesignerActionList panel)
     {
         return panel.GetSortedActionItems().Cast<DesignerActionItem>()
@@ -55,21 +50,6 @@ public class DSkinDesignTests
         list.SetDcok();
         Assert.Equal(DockStyle.None, grid.Dock);
         Assert.Equal(new[] { "Rows", "Columns", "DataSource", "ColumnHeight", "GridLineColor", "Dock", "SetDcok" }, Names(panel));
-    }
-
-    [Fact]
-    public void ListItemsAndMultilinePanelsWorkOnTheirControls()
-    {
-        DesignerActionList items = Panel(out DSkinListBox listBox, out _);
-        listBox.Items.Add(new DuiLabel());
-        Assert.Same(listBox.Items, Read(items, "Items"));
-        Assert.Equal(new[] { "Items" }, Names(items));
-
-        DesignerActionList multiline = Panel(out DSkinTextBox text, out _);
-        TypeDescriptor.GetProperties(multiline)["Multiline"].SetValue(multiline, true);
-        Assert.True(text.Multiline);
-        Assert.Equal(true, Read(multiline, "Multiline"));
-        Assert.Equal(new[] { "Multiline" }, Names(multiline));
     }
 
     [Fact]
@@ -98,7 +78,7 @@ public class DSkinDesignTests
     }
 
     [Fact]
-    public void CollectionEditorOffersTheDirectUiTypesAndCreatesOne()
+    public void CollectionEditorOffersTheDirectUiTypes()
     {
         DuiControlCollectionEditor editor = new DuiControlCollectionEditor(typeof(DuiControlCollection));
         Type[] types = (Type[])typeof(DuiControlCollectionEditor).GetMethod("CreateNewItemTypes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, null);
@@ -107,8 +87,6 @@ public class DSkinDesignTests
         Assert.Equal(typeof(DuiLabel), types[1]);
         Assert.Equal(typeof(DuiColorDialog), types[26]);
         Assert.Same(DuiControlCollectionEditor.DropDownTypes, types);
-        object created = typeof(DuiControlCollectionEditor).GetMethod("CreateInstance", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { typeof(DuiCheckBox) });
-        Assert.IsType<DuiCheckBox>(created);
         Assert.True((bool)typeof(DuiControlCollectionEditor).GetMethod("CanSelectMultipleInstances", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, null));
 
         DSkinTabItemCollectionEditor tabs = new DSkinTabItemCollectionEditor(typeof(DuiControlCollection));

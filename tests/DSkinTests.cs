@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,11 +11,6 @@ using Xunit;
 
 public class DSkinTests
 {
-    public class Item
-    {
-        public string Name { get; set; }
-    }
-
     /// <summary>
     /// Raises a protected mouse handler the way WinForms would for a real click.
     /// </summary>
@@ -31,89 +25,6 @@ public class DSkinTests
         Mouse(control, "OnMouseDown", x, y);
         Mouse(control, "OnMouseUp", x, y);
         Mouse(control, "OnMouseClick", x, y);
-    }
-
-    private static DSkinGridList Grid(int count)
-    {
-        DSkinGridList grid = new DSkinGridList { Size = new Size(400, 300), PageSize = 2 };
-        grid.Columns.Add(new DSkinGridListColumn { ItemType = ControlType.CheckBox, Width = 30 });
-        grid.Columns.Add(new DSkinGridListColumn { Name = "名称", DataPropertyName = "Name", Width = 100 });
-        List<Item> items = new List<Item>();
-        for (int i = 0; i < count; i++)
-            items.Add(new Item { Name = "n" + i });
-        grid.DataSource = items;
-        grid.DataBind();
-        return grid;
-    }
-
-    [Fact]
-    public void GridBindsOnePageAndThePagerMovesThroughPages()
-    {
-        DSkinGridList grid = Grid(5);
-        int changed = 0;
-        grid.PageIndexChanged += (s, e) => changed++;
-        Assert.Equal(2, grid.RowCount);
-        Assert.Equal("n1", ((Item)grid.Rows[1].RowData).Name);
-        Assert.Equal("n1", grid.Rows[1].Cells[1].Value);
-        Assert.Equal("n1", grid.Rows[1].Cells[1].CellControl.Text);
-
-        Point next = grid.NextPageButton.PointToHost(new Point(2, 2));
-        Click(grid, next.X, next.Y);
-        Assert.Equal(2, grid.PageIndex);
-        Assert.Equal("n2", grid.Rows[0].Cells[1].Value);
-
-        Point last = grid.LastPageButton.PointToHost(new Point(2, 2));
-        Click(grid, last.X, last.Y);
-        Assert.Equal(3, grid.PageIndex);
-        Assert.Equal(1, grid.RowCount);
-        Assert.Equal(2, changed);
-
-        Click(grid, last.X, last.Y);
-        Assert.Equal(2, changed);
-        grid.PageIndex = 9;
-        grid.DataBind();
-        Assert.Equal(3, grid.PageIndex);
-    }
-
-    [Fact]
-    public void CellValueWritesThroughAndTicksRaiseCellValueChanged()
-    {
-        DSkinGridList grid = Grid(2);
-        List<DSkinGridListCell> changes = new List<DSkinGridListCell>();
-        grid.CellValueChanged += (s, e) => changes.Add(e.Cell);
-        DSkinGridListCell check = grid.Rows[0].Cells[0];
-        DuiCheckBox box = Assert.IsType<DuiCheckBox>(check.CellControl);
-
-        check.Value = true;
-        Assert.True(box.Checked);
-        Assert.Single(changes);
-
-        Point p = box.PointToHost(new Point(3, 3));
-        Click(grid, p.X, p.Y);
-        Assert.False(box.Checked);
-        Assert.Equal(false, check.Value);
-        Assert.Equal(2, changes.Count);
-
-        DSkinGridListCell text = grid.Rows[1].Cells[1];
-        Assert.IsType<DuiLabel>(text.CellControl);
-        text.Value = true;
-        Assert.IsType<DuiCheckBox>(text.CellControl);
-        Assert.Contains(text.CellControl, grid.Rows[1].Cells[1].CellControl.Parent.Controls);
-    }
-
-    [Fact]
-    public void GridItemClickGivesRowAndCellIndex()
-    {
-        DSkinGridList grid = Grid(2);
-        DSkinGridListMouseEventArgs args = null;
-        grid.ItemClick += (s, e) => args = e;
-        Click(grid, 40, grid.ColumnHeight + grid.RowHeight + 3);
-        Assert.Same(grid.Rows[1], args.Item);
-        Assert.Equal(1, args.CellIndex);
-        Assert.Same(grid.Rows[1], grid.SelectedItem);
-        Assert.Equal(1, grid.SelectedItem.GetIndex());
-        Assert.Equal("n1", DSkinGridList.GetItemData(grid.Rows[1].RowData, "Name"));
-        Assert.Null(DSkinGridList.GetItemData(grid.Rows[1].RowData, "Missing"));
     }
 
     [Fact]

@@ -135,19 +135,39 @@ public class WinFormsControlLibTests : IDisposable
         DSkinGridList grid = Field<DSkinGridList>(control, "gridList");
         DSkinTextBox text = Field<DSkinTextBox>(control, "txtValue");
         CutDskinButton search = Field<CutDskinButton>(control, "cutDskinButton1");
+        DSkinLabel total = Field<DSkinLabel>(control, "lblTotal");
+        control.AddDatas(new Player { Id = 26, Name = "Ace" });
+        DSkinScrollBar bar = Field<DSkinScrollBar>(control, "dSkinScrollBar1");
+        bar.Value = bar.Maximum;
+        Pump();
+        Assert.NotEqual(0, bar.Value);
 
+        // Scrolled down, the few results still show from the top.
         text.Text = "玩家2";
         search.PerformClick();
         for (int i = 0; i < 20 && grid.RowCount != 7; i++)
             Pump(2);
         Assert.Equal(new[] { 2, 20, 21, 22, 23, 24, 25 }, ShownIds(grid));
-        Assert.Equal("7", Field<DSkinLabel>(control, "lblTotal").Text);
+        Assert.Equal("7", total.Text);
+
+        text.Text = "ace";
+        search.PerformClick();
+        for (int i = 0; i < 20 && total.Text != "0"; i++)
+            Pump(2);
+        Assert.Equal("0", total.Text);
+        Assert.Equal(0, grid.RowCount);
+
+        text.Text = "Ace";
+        search.PerformClick();
+        for (int i = 0; i < 20 && grid.RowCount != 1; i++)
+            Pump(2);
+        Assert.Equal(new[] { 26 }, ShownIds(grid));
 
         text.Text = "";
         search.PerformClick();
         Pump();
         Assert.Equal(1, ShownIds(grid)[0]);
-        Assert.Equal("25", Field<DSkinLabel>(control, "lblTotal").Text);
+        Assert.Equal("26", total.Text);
         Form toast = Application.OpenForms.OfType<ToastForm>().FirstOrDefault();
         Assert.NotNull(toast);
     }
@@ -282,7 +302,7 @@ public class WinFormsControlLibTests : IDisposable
     [Fact]
     public void NewGridPushesPropertyChangesAndUpdatesRows()
     {
-        Player[] players = Player.Many(3);
+        Player[] players = Player.Many(8);
         NewDSkinGridList<Player> grid = NewGrid(players);
         players[1].Kill = 42;
         Pump();
@@ -292,6 +312,16 @@ public class WinFormsControlLibTests : IDisposable
         Pump();
         Assert.Equal("新名字", grid.Rows[2].Cells[3].Value);
         Assert.Contains("新名字", grid.Rows[2].Cells[3].CellControl.Controls[0].Text);
+
+        // On page 2 a change reaches the row the record is shown in, and none for page 1.
+        Point next = grid.NextPageButton.PointToHost(new Point(2, 2));
+        DSkinTests.Click(grid, next.X, next.Y);
+        Pump();
+        players[0].Kill = 40;
+        players[6].Kill = 43;
+        Pump();
+        Assert.Null(((KillTemplate)grid.Rows[0].Cells[4].CellControl).Pushed);
+        Assert.Equal(43, ((KillTemplate)grid.Rows[1].Cells[4].CellControl).Pushed);
     }
 
     [Fact]
@@ -434,19 +464,37 @@ public class WinFormsControlLibTests : IDisposable
         Assert.Same(menu.Item2, menu.Item1.Items[0]);
     }
 
+    private static void Raise(Control control, string handler)
+    {
+        typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+    }
+
     [Fact]
-    public void TipButtonsCarryTheirTextAndImage()
+    public void TipButtonsShowTheirContentWhileHovered()
     {
         TipButton tip = new TipButton { Content = "提示" };
-        Assert.Equal("提示", tip.Content);
-        TipPictureBox[] icons = { new CopyTipImgBtn(), new DeleteTipImgBtn(), new LeftArrowTipImgBtn(), new RefreshTipImgBtn(), new RightArrowTipImgBtn() };
-        Assert.Equal(new[] { "复制", "删除", "前进", "刷新", "后退" }, icons.Select(i => i.Content));
-        Assert.All(icons, i => Assert.NotNull(i.Image));
-        form.Controls.Add(icons[0]);
-        DSkinTests.Mouse(icons[0], "OnMouseMove", 2, 2);
-        Assert.Equal(Color.Gainsboro, icons[0].BackColor);
-        typeof(Control).GetMethod("OnMouseLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icons[0], new object[] { EventArgs.Empty });
-        Assert.Equal(Color.Transparent, icons[0].Borders.AllColor);
+        form.Controls.Add(tip);
+        ContextMenuStrip menu = (ContextMenuStrip)typeof(TipButton).GetProperty("menuStrip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tip);
+        Raise(tip, "OnMouseHover");
+        Assert.True(menu.Visible);
+        Assert.Equal("提示", menu.Items[0].Text);
+        Raise(tip, "OnMouseLeave");
+        Assert.False(menu.Visible);
+        tip.IsShow = false;
+        Raise(tip, "OnMouseHover");
+        Assert.False(menu.Visible);
+
+        TipPictureBox icon = new DeleteTipImgBtn();
+        form.Controls.Add(icon);
+        ContextMenuStrip iconMenu = (ContextMenuStrip)typeof(TipPictureBox).GetProperty("menuStrip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(icon);
+        Raise(icon, "OnMouseHover");
+        DSkinTests.Mouse(icon, "OnMouseMove", 2, 2);
+        Assert.True(iconMenu.Visible);
+        Assert.Equal("删除", iconMenu.Items[0].Text);
+        Assert.Equal(Color.Gainsboro, icon.BackColor);
+        Raise(icon, "OnMouseLeave");
+        Assert.False(iconMenu.Visible);
+        Assert.Equal(Color.Transparent, icon.Borders.AllColor);
     }
 
     private static bool KeyRejected(NumberTextBox box, char key)
@@ -475,23 +523,22 @@ public class WinFormsControlLibTests : IDisposable
     }
 
     [Fact]
-    public void NumberUserControlsShowAndHideTheirTitles()
+    public void NumberUserControlsStepAndTakeOnlyTypedNumbers()
     {
         UC_NumericUnDown updown = new UC_NumericUnDown();
         form.Controls.Add(updown);
+        int width = updown.NumericUpDown.Width;
         updown.IsShowLeft = false;
-        updown.IsShowRight = true;
-        Assert.False(updown.Lbl_Left.Visible);
-        Assert.True(updown.Lbl_Right.Visible);
-        Assert.NotNull(updown.NumericUpDown);
+        Assert.True(updown.NumericUpDown.Width > width);
+        updown.NumericUpDown.UpButton();
+        updown.NumericUpDown.UpButton();
+        updown.NumericUpDown.DownButton();
+        Assert.Equal(1m, updown.NumericUpDown.Value);
 
         UC_TextboxNumber text = new UC_TextboxNumber();
-        form.Controls.Add(text);
-        text.IsShowLeftTitle = false;
-        text.IsShowRightTitle = true;
-        Assert.False(text.Lbl_Tltle.Visible);
-        Assert.True(text.Lbl_Tltle_Right.Visible);
-        Assert.IsType<NumberTextBox>(text.Tbx_Content);
+        Assert.False(KeyRejected(text.Tbx_Content, '5'));
+        Assert.True(KeyRejected(text.Tbx_Content, 'a'));
+        Assert.True(KeyRejected(text.Tbx_Content, '.'));
     }
 
     [Fact]

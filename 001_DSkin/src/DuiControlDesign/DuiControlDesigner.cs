@@ -19,7 +19,7 @@ namespace DuiControlDesign
 
         public override GlyphCollection GetGlyphs(GlyphSelectionType selectionType)
         {
-            GlyphCollection glyphs = new GlyphCollection();
+            GlyphCollection glyphs = base.GetGlyphs(selectionType);
             Point origin = BehaviorService?.ControlToAdornerWindow(Control) ?? Point.Empty;
             foreach (DuiBaseControl element in new DuiControlActionList(Component).Items)
             {

@@ -400,10 +400,10 @@ namespace WinFormsControlLib.controls
             this.BeginInvoke(new Action(() =>
                 {
 
-                    int value = dSkinScrollBar1.Value;
                      //清晰滚动条
                      int pageCount = (gridList.Height - gridList.ColumnHeight) / gridList.RowHeight;
                     dSkinScrollBar1.Maximum = Math.Max(0, currentList.Count - pageCount);
+                    int value = dSkinScrollBar1.Value;
                     if (currentList.Count > 0)
                     {
                         dSkinScrollBar1.Visible = true;

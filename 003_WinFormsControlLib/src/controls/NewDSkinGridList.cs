@@ -438,14 +438,17 @@ namespace WinFormsControlLib.controls
                 {
                     try
                     {
-                        // The position in dataSource is used directly as the row index. Only the
-                        // first item with a matching key is updated.
+                        // The grid holds only the current page, so the position in dataSource is
+                        // mapped onto it; a record on another page shows its value when that page is
+                        // bound. Only the first item with a matching key is updated.
                         for (int i = 0; i < this.dataSource.Count; i++)
                         {
                             T data = dataSource[i];
                             string dataKeyValue = keyProperty.GetValue(data).ToString();
                             if (dataKeyValue.Equals(keyValue))
                             {
+                                int row = i - (this.PageIndex - 1) * PageSize;
+                                if (row < 0 || row >= this.Rows.Count) return;
                                 Type cellTempletType = this.Columns[columnIndex].CellTemplate;
                                 //有自定义模板。就优先调用模板接口
                                 if (null != cellTempletType)
@@ -458,12 +461,12 @@ namespace WinFormsControlLib.controls
                                         if (null != method)
                                         {
                                             //调用接口，更新值
-                                            method.Invoke(this.Rows[i].Cells[columnIndex].CellControl, new object[] { value });
+                                            method.Invoke(this.Rows[row].Cells[columnIndex].CellControl, new object[] { value });
                                             return;
                                         }
                                     }
                                 }
-                                this.Rows[i].Cells[columnIndex].Value = value;
+                                this.Rows[row].Cells[columnIndex].Value = value;
                                 return;
                             }
                         }

@@ -20,7 +20,6 @@ namespace DSkin
     public class BlendColor
     {
         public Color Color { get; set; }
-        public float Position { get; set; }
     }
 
     public class DSkinLinearGradientBrush

@@ -75,13 +75,6 @@ namespace DSkin.Controls
         public DuiControlCollection DUIControls { get { return host.Root.Controls; } }
         public DuiBackgroundRender DuiBackgroundRender { get; } = new DuiBackgroundRender();
         public Image RightBottom { get; set; }
-        public Borders Borders { get; } = new Borders();
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            Borders.Draw(e.Graphics, ClientRectangle);
-        }
     }
 
     public class DSkinPictureBox : PictureBox

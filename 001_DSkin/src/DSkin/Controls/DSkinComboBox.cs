@@ -8,16 +8,8 @@ namespace DSkin.Controls
     /// <summary>
     /// 下拉框：Items放在InnerListBox中，点击时在下拉层中显示
     /// </summary>
-    public class DSkinComboBox : DSkinButton, System.ComponentModel.ISupportInitialize
+    public class DSkinComboBox : DSkinButton
     {
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-
         public DSkinComboBox()
         {
             InnerListBox = new DSkinListBox { Size = new Size(100, 150) };

@@ -454,7 +454,6 @@ namespace DSkin.Controls
         private object value;
 
         public event EventHandler Load;
-        public event EventHandler ValueChanged;
 
         public object Value
         {
@@ -468,7 +467,6 @@ namespace DSkin.Controls
 
         protected virtual void OnValueChanged(EventArgs e)
         {
-            ValueChanged?.Invoke(this, e);
         }
 
         protected internal virtual void OnLoad(EventArgs e)

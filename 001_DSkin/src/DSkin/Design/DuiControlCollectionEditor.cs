@@ -57,8 +57,7 @@ namespace DSkin.Design
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override object CreateInstance(Type itemType)
         {
-            // Outside an editing session there is no designer host to create the component.
-            return Context == null ? Activator.CreateInstance(itemType) : base.CreateInstance(itemType);
+            return base.CreateInstance(itemType);
         }
 
         /// <summary>

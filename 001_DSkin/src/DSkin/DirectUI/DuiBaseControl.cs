@@ -137,14 +137,6 @@ namespace DSkin.DirectUI
         {
         }
 
-        public void ResumeLayout(bool performLayout)
-        {
-        }
-
-        public void PerformLayout()
-        {
-        }
-
         /// <summary>
         /// 画出背景、内容、子元素和边框；g的原点在本元素左上角
         /// </summary>
@@ -227,8 +219,6 @@ namespace DSkin.DirectUI
         {
             this.owner = owner;
         }
-
-        public DuiBaseControl Owner { get { return owner; } }
 
         protected override void InsertItem(int index, DuiBaseControl item)
         {
