@@ -50,12 +50,6 @@ namespace DSkin.Controls
         }
 
         public Borders Borders { get; } = new Borders();
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            Borders.Draw(e.Graphics, ClientRectangle);
-        }
     }
 
     /// <summary>
