@@ -233,6 +233,16 @@ public class WinFormsControlLibTests : IDisposable
         Assert.Equal(new[] { 1, 2, 4, 5, 6 }, ShownIds(grid));
         Assert.Equal("改名", grid.Rows[1].Cells[3].Value);
         Assert.Equal("5", Field<DSkinLabel>(control, "lblTotal").Text);
+
+        // While a search holds its own list, an update reaches the record it shows.
+        Field<DSkinTextBox>(control, "txtValue").Text = "2";
+        Field<CutDskinButton>(control, "cutDskinButton1").PerformClick();
+        for (int i = 0; i < 20 && grid.RowCount != 1; i++)
+            Pump(2);
+        control.UpdateDatas(new Player { Id = 2, Name = "又改" });
+        Point cell = grid.Rows[0].Cells[3].CellControl.PointToHost(new Point(5, 5));
+        DSkinTests.Click(grid, cell.X, cell.Y);
+        Assert.Equal("又改", ((Player)control.GetSelectItem()).Name);
     }
 
     [Fact]
@@ -294,9 +304,18 @@ public class WinFormsControlLibTests : IDisposable
         Assert.Equal(new[] { 2 }, grid.GetSelectRows().Select(p => p.Id));
         Assert.Equal(12, grid.GetAllRows().Count);
 
+        // Keys already shown are not added again.
         grid.AddData(Player.Many(2));
         Pump();
-        Assert.Equal(14, grid.GetAllRows().Count);
+        Assert.Equal(12, grid.GetAllRows().Count);
+
+        // Without a checkbox column the numbers fill the first column, also for data added
+        // before the grid has a handle.
+        NewDSkinGridList<Player> plain = new NewDSkinGridList<Player> { PageSize = 5 };
+        plain.InitGridListColumn(typeof(Player), "Id", false);
+        plain.AddData(new Player { Id = 7 }, new Player { Id = 8 });
+        Assert.Equal(new object[] { 1, 2 }, plain.Rows.Select(r => r.Cells[0].Value));
+        Assert.Equal(new object[] { 7, 8 }, plain.Rows.Select(r => r.Cells[1].Value));
     }
 
     [Fact]
@@ -322,6 +341,11 @@ public class WinFormsControlLibTests : IDisposable
         Pump();
         Assert.Null(((KillTemplate)grid.Rows[0].Cells[4].CellControl).Pushed);
         Assert.Equal(43, ((KillTemplate)grid.Rows[1].Cells[4].CellControl).Pushed);
+
+        // A key not on this short last page is passed over and the next one still updates.
+        grid.UpdateRow(new Player { Id = 1, Name = "一号" }, new Player { Id = 7, Name = "七号" });
+        Pump();
+        Assert.Equal("七号", grid.Rows[1].Cells[3].Value);
     }
 
     [Fact]
@@ -335,16 +359,23 @@ public class WinFormsControlLibTests : IDisposable
         grid.DeleteSelectRows();
         Assert.Equal(new[] { 3, 4 }, grid.GetAllRows().Select(p => p.Id));
 
-        grid.ClearRows();
-        Assert.Equal(0, grid.RowCount);
-        Assert.Empty(grid.GetAllRows());
-
-        grid.Filter(p => p.Id == 4);
-        Assert.Equal(1, grid.RowCount);
+        // Deleted rows stay out of a filter, and rows added after it show in it.
+        grid.Filter(p => p.Id != 3);
+        Assert.Equal(new[] { 4 }, grid.GetAllRows().Select(p => p.Id));
+        grid.AddData(new Player { Id = 9 });
+        Pump();
+        Assert.Equal(2, grid.RowCount);
         grid.Filter(p => p.Id == 99);
         Assert.Equal(0, grid.RowCount);
         grid.ReBind();
-        Assert.Equal(4, grid.RowCount);
+        Assert.Equal(new[] { 3, 4, 9 }, grid.GetAllRows().Select(p => p.Id));
+        Assert.Equal(3, grid.RowCount);
+
+        grid.ClearRows();
+        Assert.Equal(0, grid.RowCount);
+        Assert.Empty(grid.GetAllRows());
+        grid.ReBind();
+        Assert.Equal(0, grid.RowCount);
     }
 
     [Fact]
@@ -443,22 +474,29 @@ public class WinFormsControlLibTests : IDisposable
             Pump(1);
         Assert.Empty(Application.OpenForms.OfType<ToastForm>());
 
+        // A second call while the wait form is open changes its text, and one close ends it.
         System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 200 };
         string shown = null;
+        int open = 0;
         close.Tick += (s, e) =>
         {
-            WaitForm wait = Application.OpenForms.OfType<WaitForm>().FirstOrDefault();
+            WaitForm wait = Application.OpenForms.OfType<WaitForm>().FirstOrDefault(f => f.Visible);
             if (wait == null)
                 return;
             close.Stop();
             shown = wait.Controls.OfType<DSkinLabel>().First().Text;
-            wait.Close();
+            open = Application.OpenForms.OfType<WaitForm>().Count(f => f.Visible);
+            button.CloseWaitForm();
         };
         close.Start();
         button.ShowWaitForm("请稍候");
+        button.ShowWaitForm("再等等");
         for (int i = 0; i < 100 && shown == null; i++)
             Pump(1);
-        Assert.Equal("请稍候", shown);
+        Pump();
+        Assert.Equal("再等等", shown);
+        Assert.Equal(1, open);
+        Assert.DoesNotContain(Application.OpenForms.OfType<WaitForm>(), f => f.Visible);
 
         var menu = button.InitTipMenuScirpt();
         Assert.Same(menu.Item2, menu.Item1.Items[0]);
@@ -512,6 +550,7 @@ public class WinFormsControlLibTests : IDisposable
         Assert.True(KeyRejected(whole, '.'));
         Assert.True(KeyRejected(whole, 'a'));
         Assert.False(KeyRejected(whole, '\b'));
+        Assert.False(KeyRejected(whole, (char)22));
 
         NumberTextBox dec = new NumberTextBox { IsInputDecimal = true, Text = "1" };
         Assert.False(KeyRejected(dec, '.'));

@@ -67,7 +67,7 @@ namespace WinFormsControlLibExample
             bar.Controls.Add(Button("等待窗", () =>
             {
                 Timer close = new Timer { Interval = 2000 };
-                close.Tick += (s, e) => { close.Stop(); Application.OpenForms.OfType<WaitForm>().FirstOrDefault()?.Close(); };
+                close.Tick += (s, e) => { close.Stop(); this.CloseWaitForm(); };
                 close.Start();
                 this.ShowWaitForm();
             }));

@@ -17,6 +17,7 @@ namespace WinFormsControlLib.controls
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GridListControl));
             this.gridList = new DSkin.Controls.DSkinGridList();
             this.dSkinScrollBar1 = new DSkin.Controls.DSkinScrollBar();
@@ -36,7 +37,7 @@ namespace WinFormsControlLib.controls
             this.panelUsername = new DSkin.Controls.DSkinPanel();
             this.txtValue = new DSkin.Controls.DSkinTextBox();
             this.dSkinPanel4 = new DSkin.Controls.DSkinPanel();
-            this.menuRightKey = new DSkin.Controls.DSkinContextMenuStrip();
+            this.menuRightKey = new DSkin.Controls.DSkinContextMenuStrip(this.components);
             this.显示商品ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.进入商家后台ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();

@@ -149,8 +149,9 @@ namespace WinFormsControlLib.controls
             try
             {
                 // Records match when their primary-key values have the same ToString text, and the
-                // new object replaces the old one in place. A record with a null key is skipped.
-                // Nothing is redrawn here; changes show on the next RefreshData.
+                // new object replaces the old one in place, in currentList too while a search holds
+                // its own list. A record with a null key is skipped. Nothing is redrawn here;
+                // changes show on the next RefreshData.
                 for (int i = 0; i < dataList.Count; i++)
                 {
                     var item = dataList[i];
@@ -162,6 +163,8 @@ namespace WinFormsControlLib.controls
                             var mapkey = pkPropertyInfo.GetValue(map);
                             if (key.ToString() == mapkey.ToString())
                             {
+                                int current = currentList.IndexOf(item);
+                                if (current >= 0) currentList[current] = map;
                                 dataList[i] = map;
                                 break;
                             }

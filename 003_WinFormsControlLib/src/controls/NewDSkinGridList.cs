@@ -39,12 +39,13 @@ namespace WinFormsControlLib.controls
         private string primaryKey;
         private int pkColumnIndex;
         /// <summary>
-        /// Every item added through AddData, one per key string. Filter and ReBind read from this
-        /// list.
+        /// Every item added through AddData and not deleted, one per key string. Filter and ReBind
+        /// read from this list.
         /// </summary>
         private List<T> dataList;
         /// <summary>
-        /// The list bound in the constructor. AddData, DeleteRows and ClearRows edit this list.
+        /// The list the grid is bound to: the constructor's, then the one Filter or ReBind binds.
+        /// AddData, DeleteRows and ClearRows edit this list.
         /// </summary>
         private BindingList<T> dataSource;
         public NewDSkinGridList()
@@ -92,7 +93,7 @@ namespace WinFormsControlLib.controls
             this.primaryKey = _primaryKey;
             // Starts at -1 so the first column added gets index 0. The checkbox column, when
             // shown, is 0 and the row-number column follows it. ShowSelectRows writes cell 0 and
-            // ShowRowNumber writes cell 1, which fit this order when both columns are shown.
+            // ShowRowNumber writes the cell after the checkbox column, if there is one.
             int index = -1;
             //显示复选框
             if (haveCheckbox == true)
@@ -358,7 +359,7 @@ namespace WinFormsControlLib.controls
                         string keyValue = propertyInfo.GetValue(data).ToString();
                         // Only the rows of the current page are searched, matched by the text of
                         // the key cell.
-                        for (int i = 0; i < PageSize && i < dataSource.Count; i++)
+                        for (int i = 0; i < PageSize && i < this.Rows.Count; i++)
                         {
                             string pkValue = this.Rows[i].Cells[this.pkColumnIndex].Value.ToString();
                             if (pkValue == keyValue)
@@ -492,7 +493,7 @@ namespace WinFormsControlLib.controls
         /// <param name="datas"></param>
         public void AddData(params T[] datas)
         {
-            this.BeginInvoke(new Action(() =>
+            this.RunOnUi(() =>
             {
                 // An item whose key string is already in dataList is neither added again nor
                 // subscribed. The check scans the whole list for each item.
@@ -502,17 +503,29 @@ namespace WinFormsControlLib.controls
                     if (!dataList.Any(d => keyProperty.GetValue(d).ToString() == key))
                     {
                         dataList.Add(item);
+                        dataSource.Add(item);
                         if (item is INotifyPropertyChanged v)
                         {
                             v.PropertyChanged += Changed_PropertyChanged;
                         }
                     }
                 }
-                ObjectExtenstions.Add(dataSource, datas);
                 base.DataBind();
                 // Binding rewrites the cells, so row numbers are filled in again afterwards.
                 ShowRowNumber();
-            }));
+            });
+        }
+
+        /// <summary>
+        /// Queues the action on the UI thread; before the handle exists, as during form setup, it
+        /// runs at once.
+        /// </summary>
+        private void RunOnUi(Action action)
+        {
+            if (this.IsHandleCreated)
+                this.BeginInvoke(action);
+            else
+                action();
         }
 
         /// <summary>
@@ -521,16 +534,16 @@ namespace WinFormsControlLib.controls
         private void ShowRowNumber()
         {
             if (!isShowRowNumber) return;
-            this.BeginInvoke(new Action(() =>
+            this.RunOnUi(() =>
             {
                 // PageIndex counts from 1. Example: page 3 with PageSize 20 numbers its first row
                 // 41.
                 int pageStart = (PageIndex - 1) * PageSize;
                 for (int i = 0; i < PageSize && i < this.Rows.Count; i++)
                 {
-                    this.Rows[i].Cells[1].Value = i + 1 + pageStart;
+                    this.Rows[i].Cells[sall == null ? 0 : 1].Value = i + 1 + pageStart;
                 }
-            }));
+            });
         }
         protected override void OnPageIndexChanged(EventArgs e)
         {
@@ -623,8 +636,13 @@ namespace WinFormsControlLib.controls
         {
             foreach (var d in datas)
             {
-                // dataList is not touched, so ReBind and Filter still include removed items.
+                // Removed from dataList too, so ReBind and Filter leave it out.
                 dataSource.Remove(d);
+                dataList.Remove(d);
+                if (d is INotifyPropertyChanged v)
+                {
+                    v.PropertyChanged -= Changed_PropertyChanged;
+                }
             }
             base.DataBind();
             ShowRowNumber();
@@ -646,7 +664,16 @@ namespace WinFormsControlLib.controls
         /// </summary>
         public void ClearRows()
         {
-            // Only the bound list is cleared. dataList and selectKeys keep their contents.
+            // dataList is cleared too, so ReBind and Filter bring nothing back. selectKeys keeps its
+            // contents.
+            foreach (T item in dataList)
+            {
+                if (item is INotifyPropertyChanged v)
+                {
+                    v.PropertyChanged -= Changed_PropertyChanged;
+                }
+            }
+            dataList.Clear();
             dataSource.Clear();
             base.DataBind();
         }
@@ -664,9 +691,9 @@ namespace WinFormsControlLib.controls
                 {
                     var list = result.ToList();
                     var bl = new BindingList<T>(list);
-                    // After Filter or ReBind the grid is bound to a new list instead of
-                    // dataSource.
-                    this.DataSource = bl;
+                    // After Filter or ReBind the grid is bound to a new list, which becomes
+                    // dataSource so later edits reach the rows shown.
+                    this.DataSource = dataSource = bl;
                     base.DataBind();
                 }
                 else
@@ -685,10 +712,10 @@ namespace WinFormsControlLib.controls
         /// </summary>
         public void ReBind()
         {
-            // BindingList wraps dataList without copying it, so edits through the grid change
-            // dataList.
-            var bl = new BindingList<T>(dataList);
-            this.DataSource = bl;
+            // The bound list is a copy of dataList, which AddData, DeleteRows and ClearRows keep in
+            // step with it.
+            var bl = new BindingList<T>(dataList.ToList());
+            this.DataSource = dataSource = bl;
             base.DataBind();
         }
     }

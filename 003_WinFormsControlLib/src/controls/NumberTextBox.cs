@@ -20,8 +20,8 @@ namespace WinFormsControlLib.controls
         public bool IsInputDecimal { get; set; } = false;
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            //输入退格键主动放行
-            if (e.KeyChar == 8)
+            //输入退格键等控制字符（含Ctrl+C/V/X/A）主动放行
+            if (char.IsControl(e.KeyChar))
             {
                 e.Handled = false;
             }

@@ -36,10 +36,11 @@ namespace WinFormsControlLib.controls
 
         public void SetWindowRegion()
         {
-            GraphicsPath FormPath = new GraphicsPath();
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
-            FormPath = GetRoundedRectPath(rect, 10);
-            this.Region = new Region(FormPath);
+            using (GraphicsPath FormPath = GetRoundedRectPath(rect, 10))
+            {
+                this.Region = new Region(FormPath);
+            }
         }
 
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)

@@ -125,6 +125,14 @@ namespace DSkin.Controls
 
     public class DSkinContextMenuStrip : ContextMenuStrip
     {
+        public DSkinContextMenuStrip()
+        {
+        }
+
+        public DSkinContextMenuStrip(IContainer container) : base(container)
+        {
+        }
+
         public Color Arrow { get; set; }
         public Color Back { get; set; }
         public int BackRadius { get; set; }

@@ -137,6 +137,10 @@ namespace DSkin.DirectUI
         {
         }
 
+        public void ResumeLayout(bool performLayout)
+        {
+        }
+
         /// <summary>
         /// 画出背景、内容、子元素和边框；g的原点在本元素左上角
         /// </summary>

@@ -62,7 +62,8 @@ namespace WinFormsControlLib.controls.helper
             }));
         }
         /// <summary>
-        /// Holds only the most recent wait form; each ShowWaitForm call replaces the reference.
+        /// The wait form now shown. A ShowWaitForm call while it is open only changes its text,
+        /// so CloseWaitForm closes the one form there is.
         /// </summary>
         static WaitForm waitForm;
 
@@ -72,9 +73,25 @@ namespace WinFormsControlLib.controls.helper
             // which returns only when the form closes.
             control.BeginInvoke(new Action(() =>
             {
+                if (waitForm != null && waitForm.Visible)
+                {
+                    waitForm.ShowText(text);
+                    return;
+                }
                 waitForm = new WaitForm();
                 waitForm.ShowText(text);
                 waitForm.ShowDialog();
+            }));
+        }
+
+        /// <summary>
+        /// Queued like ShowWaitForm, so it closes the form that an earlier call shows.
+        /// </summary>
+        public static void CloseWaitForm(this Control control)
+        {
+            control.BeginInvoke(new Action(() =>
+            {
+                waitForm?.Close();
             }));
         }
        

@@ -28,12 +28,11 @@ namespace WinFormsControlLib.controls.helper
 
                     StreamReader sr = new StreamReader(myStream, Encoding.GetEncoding("GB2312"));
                     List<string> retList = new List<string>();
-                    // A line is read before EndOfStream is tested, so an empty file yields one
-                    // null entry.
-                    do
+                    // EndOfStream is tested first, so an empty file yields no lines.
+                    while (!sr.EndOfStream)
                     {
                         retList.Add(sr.ReadLine());
-                    } while (!sr.EndOfStream);
+                    }
                     return retList.ToArray();
                 }
             }

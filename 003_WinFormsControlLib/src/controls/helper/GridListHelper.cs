@@ -473,10 +473,10 @@ namespace WinFormsControlLib.controls.helper
                             string v = gridlist.Rows[row].Cells[index].Value.ToString();
                             if (v == value)
                             {
-                                // Removing while counting up shifts the next row into this index,
-                                // so it is not compared on this pass; adjacent duplicates can
-                                // survive.
+                                // Removing shifts the next row into this index, so it is compared
+                                // next.
                                 gridlist.Rows.Remove(gridlist.Rows[row]);
+                                row--;
                             }
                         }
                     }

@@ -46,6 +46,7 @@ namespace WinFormsControlLib.controls.templete
             this.Controls.Add(this.duiHtmlLabel1);
             this.Size = new System.Drawing.Size(104, 107);
             this.Load += new System.EventHandler(this.HtmlLableTemplete_Load);
+            this.ResumeLayout(false);
         }
 
         private void HtmlLableTemplete_Load(object sender, EventArgs e)
@@ -60,7 +61,7 @@ namespace WinFormsControlLib.controls.templete
         {
             // Value goes into the markup as is, so any tags in it are rendered. The width is read
             // at call time, for example 104 gives width='104px'.
-            this.duiHtmlLabel1.Text = string.Format("<div width='{0}px' style=\"text-align:center;margin-top:5px;font-family:微软雅黑;font-size:13px;\">{1}<div/>", Width, Value);
+            this.duiHtmlLabel1.Text = string.Format("<div width='{0}px' style=\"text-align:center;margin-top:5px;font-family:微软雅黑;font-size:13px;\">{1}</div>", Width, Value);
         }
         protected override void OnValueChanged(EventArgs e)
         {
