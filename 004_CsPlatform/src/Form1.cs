@@ -100,7 +100,7 @@ namespace CsPlatform
                 Configure.GameSteam = OperateIniFile.ReadIniData("CsConfig", "GameSteam", "0", Environment.CurrentDirectory + "\\cs.ini") == "1" ? 1 : 0;
                 Configure.param = OperateIniFile.ReadIniData("CsConfig", "GameParam", "", Environment.CurrentDirectory + "\\cs.ini");
 
-                this.pic_tx.Image = Image.FromStream(WebRequest.Create("http://www.cszone.example/uc_server/avatar.php?uid=" + Configure.login.uid + "&size=middle").GetResponse().GetResponseStream());
+                this.pic_tx.Image = Image.FromStream(new MemoryStream(new WebClient().DownloadData("http://www.cszone.example/uc_server/avatar.php?uid=" + Configure.login.uid + "&size=middle")));
                 lb_name.Text = Configure.login.nickname;
                 lb_sign.Text = Configure.login.sign;
                 lb_teamname.Text = Configure.login.teamname == null ? "你还未加入战队" : Configure.login.teamname;
@@ -325,7 +325,11 @@ namespace CsPlatform
                 return;
             }
 
-            this.CheckConfig();
+            // A game path that is unset or wrong ends the call after 游戏设置 has been shown.
+            if (!this.CheckConfig())
+            {
+                return;
+            }
             // Every flag ends with a space so the pieces stay separate. With the registry defaults
             // and freq 60 this yields "-freq 60 -w 800 -h 600 -32bpp -full ".
             string param ="";
@@ -340,7 +344,7 @@ namespace CsPlatform
             Tools.RunGanme(Configure.GamePath, "VGuard.exe", "-game cstrike -gl "+ param + " +connect " + item.ip);
         }
 
-        public void CheckConfig()
+        public bool CheckConfig()
         {
             // GamePath is joined to file names with no separator, so it must end with a backslash.
             if (Configure.GamePath == "" || Configure.GameExe == "")
@@ -348,7 +352,7 @@ namespace CsPlatform
                 DSkinMessageBox.Show("请设置游戏路径!");
                 SiteFrm frm = new SiteFrm();
                 frm.ShowDialog();
-                return;
+                return false;
             }
 
             if (!File.Exists(Configure.GamePath + Configure.GameExe))
@@ -356,7 +360,7 @@ namespace CsPlatform
                 DSkinMessageBox.Show("游戏目录文件错误,请重新设置路径!");
                 SiteFrm frm = new SiteFrm();
                 frm.ShowDialog();
-                return;
+                return false;
             }
             //先把VGuard.exe创建了
             if (!File.Exists(Configure.GamePath + "VGuard.exe"))
@@ -374,6 +378,7 @@ namespace CsPlatform
             File.Delete(Configure.GamePath + "cstrike_schinese\\userconfig.CFG");
             //创建cfg
             Tools.SetCfgInfo();
+            return true;
         }
 
         private void dSkinButton7_Click(object sender, EventArgs e)
@@ -385,7 +390,8 @@ namespace CsPlatform
         {
 
             // Type 1 notices show their text in a message box. Any other type is treated as a
-            // link.
+            // link. A label with no notice behind it does nothing.
+            if (Configure.notices == null || index[0] >= Configure.notices.Length) return;
             if (Configure.notices[index[0]].type == 1) {
                 DSkinMessageBox.Show(Configure.notices[index[0]].text);
                 return;
@@ -409,6 +415,7 @@ namespace CsPlatform
 
         private void lb_notice2_Click(object sender, EventArgs e)
         {
+            if (Configure.notices == null || index[1] >= Configure.notices.Length) return;
             if (Configure.notices[index[1]].type == 1)
             {
                 DSkinMessageBox.Show(Configure.notices[index[1]].text);

@@ -105,7 +105,7 @@ namespace CsPlatform
             this.txtGamePath.Text = OperateIniFile.ReadIniData("CsConfig", "GamePath", "", System.Environment.CurrentDirectory + "\\cs.ini");
 
             //用户头像
-            this.pic_tx.Image = Image.FromStream(System.Net.WebRequest.Create("http://www.gamehub.example/uc_server/avatar.php?uid=" + Configure.login.uid + "&size=middle").GetResponse().GetResponseStream());
+            this.pic_tx.Image = Image.FromStream(new System.IO.MemoryStream(new WebClient().DownloadData("http://www.gamehub.example/uc_server/avatar.php?uid=" + Configure.login.uid + "&size=middle")));
             //用户名称
             this.lb_name.Text = Configure.login.nickname;
             //用户签名

@@ -22,7 +22,7 @@ public static class Tools
     public static extern int FindWindowA(string lpClassName, string lpWindowName);
 
     [DllImport("user32.dll")]
-    public static extern int SendMessageA(int hWnd, int Msg, int wParam, CsPlatform.Po.COPYDATASTRUCT lParam);
+    public static extern int SendMessageA(int hWnd, int Msg, int wParam, ref CsPlatform.Po.COPYDATASTRUCT lParam);
 
     static Tools()
     {
@@ -104,7 +104,10 @@ public static class Tools
         Microsoft.Win32.RegistryKey currentUser = Microsoft.Win32.Registry.CurrentUser;
         try
         {
-            currentUser.OpenSubKey("Software\\Valve\\Half-Life\\Settings", true).SetValue(name, values.ToString("d"), Microsoft.Win32.RegistryValueKind.DWord);
+            using (Microsoft.Win32.RegistryKey settings = currentUser.OpenSubKey("Software\\Valve\\Half-Life\\Settings", true))
+            {
+                settings.SetValue(name, values.ToString("d"), Microsoft.Win32.RegistryValueKind.DWord);
+            }
         }
         catch (NullReferenceException exception)
         {
@@ -122,7 +125,10 @@ public static class Tools
         Microsoft.Win32.RegistryKey currentUser = Microsoft.Win32.Registry.CurrentUser;
         try
         {
-            num = Convert.ToInt32(currentUser.OpenSubKey("Software\\Valve\\Half-Life\\Settings", true).GetValue(name, values));
+            using (Microsoft.Win32.RegistryKey settings = currentUser.OpenSubKey("Software\\Valve\\Half-Life\\Settings", true))
+            {
+                num = Convert.ToInt32(settings.GetValue(name, values));
+            }
         }
         catch (NullReferenceException exception)
         {
@@ -292,7 +298,7 @@ public static class Tools
                 index = IndexOf(buffer, 0, start);
                 item.Name = Encoding.UTF8.GetString(SubByte(buffer, start, index));
                 start = index + 1;
-                item.Kill = buffer[start];
+                item.Kill = BitConverter.ToInt32(buffer, start);
                 start += 4;
                 index = start + 4;
                 item.Time = Tools.GetTime(SubByte(buffer, start, start + 4));
@@ -416,7 +422,7 @@ public static class Tools
         {
             AutoSize = false,
             Font = new Font("宋体", 9F, FontStyle.Regular, GraphicsUnit.Point, 0x86),
-            Image = Image.FromStream(HttpWebRequest.Create(url).GetResponse().GetResponseStream()),
+            Image = Image.FromStream(new MemoryStream(new WebClient().DownloadData(url))),
             IsMoveParentPaint = false,
             Size = new Size(20, 20),
             SizeMode = PictureBoxSizeMode.Normal
@@ -505,6 +511,7 @@ public static class Tools
                 outStream.Write(buffer, 0, bytesRead);
             }
             outStream.Flush();
+            ret = true;
         }
         catch (Exception)
         {
@@ -519,7 +526,11 @@ public static class Tools
             {
                 inStream.Close();
             }
-            ret = true;
+            // A half-written file would be taken as extracted by the next call.
+            if (!ret && outStream != null)
+            {
+                System.IO.File.Delete(outputFile);
+            }
         }
         return ret;
     }
@@ -566,7 +577,7 @@ public static class Tools
                 cd.dwData = IntPtr.Zero;
                 cd.cbData = cmd.Length + 1;
                 cd.lpData = cmd;
-                SendMessageA(handle, 74, 18, cd);
+                SendMessageA(handle, 74, 18, ref cd);
                 return true;
             }
             return false;
