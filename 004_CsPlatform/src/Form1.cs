@@ -46,7 +46,7 @@ namespace CsPlatform
             // value reaches the login.
             if (this.sign == null || this.sign == "" || (this.sign != null && this.sign != Configure.exeSign))
             {
-                Tools.RunGanme(AppDomain.CurrentDomain.BaseDirectory+ "MelraRia.exe", Configure.exeSign);
+                Tools.RunGame(AppDomain.CurrentDomain.BaseDirectory+ "MelraRia.exe", Configure.exeSign);
                 Environment.Exit(0);
             }
             LoginFrm form = new LoginFrm();
@@ -137,7 +137,7 @@ namespace CsPlatform
                     {
                         if ("1,2,3,4,5,6,7".IndexOf(os) != -1)
                         {
-                            dSkinListBox2.Items.Add(Tools.getItemName(os));
+                            dSkinListBox2.Items.Add(Tools.getItem(os));
                             switch (os)
                             {
                                 case "1":
@@ -185,9 +185,9 @@ namespace CsPlatform
                 }
                 if (hasSkin)
                 {
-                    dSkinListBox2.Items.Add(Tools.getItemName("11-1"));
-                    dSkinListBox2.Items.Add(Tools.getItemName("11-2"));
-                    dSkinListBox2.Items.Add(Tools.getItemName("11-3"));
+                    dSkinListBox2.Items.Add(Tools.getItem("11-1"));
+                    dSkinListBox2.Items.Add(Tools.getItem("11-2"));
+                    dSkinListBox2.Items.Add(Tools.getItem("11-3"));
                     items += "武器皮肤套装";
                 }
                 // The hover tooltip reads this text.
@@ -341,7 +341,7 @@ namespace CsPlatform
             param += "-h " + Tools.GetRegedit("ScreenHeight", 600) + " ";
             param += "-32bpp ";
             param += Tools.GetRegedit("ScreenWindowed", 0) == 0 ? "-full " : "-sw ";
-            Tools.RunGanme(Configure.GamePath, "VGuard.exe", "-game cstrike -gl "+ param + " +connect " + item.ip);
+            Tools.RunGame(Configure.GamePath, "VGuard.exe", "-game cstrike -gl "+ param + " +connect " + item.ip);
         }
 
         public bool CheckConfig()

@@ -128,7 +128,7 @@ namespace CsPlatform
             this.Name = "HelperFrm";
             this.Radius = 5;
             this.Text = "";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.HelperFrm_Load);
             this.dSkinPanel2.ResumeLayout(false);
             this.dSkinPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

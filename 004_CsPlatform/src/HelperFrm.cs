@@ -10,7 +10,7 @@ namespace CsPlatform
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void HelperFrm_Load(object sender, EventArgs e)
         {
             // Replaces the designer's "-" placeholder with the configured version signature.
             dSkinLabel2.Text = Configure.exeSign;

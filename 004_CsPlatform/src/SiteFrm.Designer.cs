@@ -459,7 +459,7 @@ namespace CsPlatform
             this.ck_steam.TextColorDisabled = System.Drawing.Color.Gray;
             this.ck_steam.TextRenderingHint = System.Drawing.Text.TextRenderingHint.SystemDefault;
             this.ck_steam.Visible = false;
-            this.ck_steam.CheckedChanged += new System.EventHandler(this.dSkinCheckBox1_CheckedChanged);
+            this.ck_steam.CheckedChanged += new System.EventHandler(this.ck_steam_CheckedChanged);
             // 
             // dSkinButton1
             // 
@@ -657,7 +657,7 @@ namespace CsPlatform
             this.MinimizeBox = false;
             this.Name = "SiteFrm";
             this.Text = "游戏设置";
-            this.Load += new System.EventHandler(this.PlayersFrm_Load);
+            this.Load += new System.EventHandler(this.SiteFrm_Load);
             this.dSkinPanel1.ResumeLayout(false);
             this.dSkinPanel4.ResumeLayout(false);
             this.dSkinPanel4.PerformLayout();

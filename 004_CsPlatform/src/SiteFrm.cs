@@ -20,7 +20,7 @@ namespace CsPlatform
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void PlayersFrm_Load(object sender, EventArgs e)
+        private void SiteFrm_Load(object sender, EventArgs e)
         {
             // init runs after InitializeComponent has wired the change handlers, so each selection
             // and check state it sets fires its handler and writes the loaded value straight back
@@ -34,45 +34,45 @@ namespace CsPlatform
         public void init()
         {
             //显示模式
-            this.cmb_qp.Items.Add(getLable("全屏", 80));
-            this.cmb_qp.Items.Add(getLable("窗口化", 80));
+            this.cmb_qp.Items.Add(getLabel("全屏", 80));
+            this.cmb_qp.Items.Add(getLabel("窗口化", 80));
             //场景分辨率
-            this.cmb_fbl.Items.Add(getLable("640x480", 65));
-            this.cmb_fbl.Items.Add(getLable("720x480", 65));
-            this.cmb_fbl.Items.Add(getLable("720x576", 65));
-            this.cmb_fbl.Items.Add(getLable("800x600", 65));
-            this.cmb_fbl.Items.Add(getLable("1024x768", 65));
-            this.cmb_fbl.Items.Add(getLable("1152x864", 65));
-            this.cmb_fbl.Items.Add(getLable("1176x664", 65));
-            this.cmb_fbl.Items.Add(getLable("1280x720", 65));
-            this.cmb_fbl.Items.Add(getLable("1280x768", 65));
-            this.cmb_fbl.Items.Add(getLable("1280x800", 65));
-            this.cmb_fbl.Items.Add(getLable("1280x960", 65));
-            this.cmb_fbl.Items.Add(getLable("1280x1024", 65));
-            this.cmb_fbl.Items.Add(getLable("1360x768", 65));
-            this.cmb_fbl.Items.Add(getLable("1366x768", 65));
-            this.cmb_fbl.Items.Add(getLable("1440x900", 65));
-            this.cmb_fbl.Items.Add(getLable("1600x900", 65));
-            this.cmb_fbl.Items.Add(getLable("1600x1024", 65));
-            this.cmb_fbl.Items.Add(getLable("1768x992", 65));
-            this.cmb_fbl.Items.Add(getLable("1920x1080", 65));
+            this.cmb_fbl.Items.Add(getLabel("640x480", 65));
+            this.cmb_fbl.Items.Add(getLabel("720x480", 65));
+            this.cmb_fbl.Items.Add(getLabel("720x576", 65));
+            this.cmb_fbl.Items.Add(getLabel("800x600", 65));
+            this.cmb_fbl.Items.Add(getLabel("1024x768", 65));
+            this.cmb_fbl.Items.Add(getLabel("1152x864", 65));
+            this.cmb_fbl.Items.Add(getLabel("1176x664", 65));
+            this.cmb_fbl.Items.Add(getLabel("1280x720", 65));
+            this.cmb_fbl.Items.Add(getLabel("1280x768", 65));
+            this.cmb_fbl.Items.Add(getLabel("1280x800", 65));
+            this.cmb_fbl.Items.Add(getLabel("1280x960", 65));
+            this.cmb_fbl.Items.Add(getLabel("1280x1024", 65));
+            this.cmb_fbl.Items.Add(getLabel("1360x768", 65));
+            this.cmb_fbl.Items.Add(getLabel("1366x768", 65));
+            this.cmb_fbl.Items.Add(getLabel("1440x900", 65));
+            this.cmb_fbl.Items.Add(getLabel("1600x900", 65));
+            this.cmb_fbl.Items.Add(getLabel("1600x1024", 65));
+            this.cmb_fbl.Items.Add(getLabel("1768x992", 65));
+            this.cmb_fbl.Items.Add(getLabel("1920x1080", 65));
             //场景刷新率
-            this.cmb_hz.Items.Add(getLable("60", 40));
-            this.cmb_hz.Items.Add(getLable("70", 40));
-            this.cmb_hz.Items.Add(getLable("72", 40));
-            this.cmb_hz.Items.Add(getLable("75", 40));
-            this.cmb_hz.Items.Add(getLable("100", 40));
-            this.cmb_hz.Items.Add(getLable("144", 40));
-            this.cmb_hz.Items.Add(getLable("165", 40));
-            this.cmb_hz.Items.Add(getLable("240", 40));
+            this.cmb_hz.Items.Add(getLabel("60", 40));
+            this.cmb_hz.Items.Add(getLabel("70", 40));
+            this.cmb_hz.Items.Add(getLabel("72", 40));
+            this.cmb_hz.Items.Add(getLabel("75", 40));
+            this.cmb_hz.Items.Add(getLabel("100", 40));
+            this.cmb_hz.Items.Add(getLabel("144", 40));
+            this.cmb_hz.Items.Add(getLabel("165", 40));
+            this.cmb_hz.Items.Add(getLabel("240", 40));
             //颜色深度
-            this.cmb_ys.Items.Add(getLable("32位", 40));
+            this.cmb_ys.Items.Add(getLabel("32位", 40));
             // The handler wired to this combo ignores the index and always writes ScreenBPP = 32
             // to the registry, so selecting the only item here stores that value on every load.
             this.cmb_ys.SelectedIndex = 0;
 
-            int width = Convert.ToInt32(Tools.GetRegedit("ScreenWidth", 1024));
-            int height = Convert.ToInt32(Tools.GetRegedit("ScreenHeight", 768));
+            int width = Tools.GetRegedit("ScreenWidth", 1024);
+            int height = Tools.GetRegedit("ScreenHeight", 768);
             string rlstr = width + "x" + height;
             // Matches the stored size against the item text. For example, 1024 and 768 give
             // "1024x768", which is index 4. With no match the combo keeps the designer's index of
@@ -82,7 +82,7 @@ namespace CsPlatform
                 if (((DSkin.DirectUI.DuiLabel)this.cmb_fbl.Items[i]).Text == rlstr)
                     this.cmb_fbl.SelectedIndex = i;
             }
-            int md = Convert.ToInt32(Tools.GetRegedit("ScreenWindowed", 0));
+            int md = Tools.GetRegedit("ScreenWindowed", 0);
             // The stored number is used directly as the index, so 0 is 全屏 and 1 is 窗口化, in the
             // order the items are added above. The registry value and the item order must stay in
             // step.
@@ -118,13 +118,13 @@ namespace CsPlatform
         /// Builds a combo item whose Text is the key the load loops and change handlers match and
         /// parse. The height is fixed at 25 and the width is the given pixel count.
         /// </summary>
-        public DSkin.DirectUI.DuiLabel getLable(string text, int widht)
+        public DSkin.DirectUI.DuiLabel getLabel(string text, int width)
         {
             DSkin.DirectUI.DuiLabel lab = new DSkin.DirectUI.DuiLabel();
             lab.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             lab.IsMoveParentPaint = false;
             lab.Location = new System.Drawing.Point(0, 0);
-            lab.Size = new System.Drawing.Size(widht, 25);
+            lab.Size = new System.Drawing.Size(width, 25);
             lab.Text = text;
             lab.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             return lab;
@@ -255,9 +255,9 @@ namespace CsPlatform
 
         private void dSkinButton1_Click(object sender, EventArgs e)
         {
-            // GetGamePuth fills both fields by ref. They are shown and saved only when it returns
+            // GetGamePath fills both fields by ref. They are shown and saved only when it returns
             // true, so a false return leaves cs.ini unchanged.
-            if (Tools.GetGamePuth(ref Configure.GamePath, ref Configure.GameExe))
+            if (Tools.GetGamePath(ref Configure.GamePath, ref Configure.GameExe))
             {
                 this.txtGamePath.Text = Configure.GamePath;
                 OperateIniFile.WriteIniData("CsConfig", "GamePath", Configure.GamePath, System.Environment.CurrentDirectory + "\\cs.ini");
@@ -265,7 +265,7 @@ namespace CsPlatform
             }
         }
 
-        private void dSkinCheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void ck_steam_CheckedChanged(object sender, EventArgs e)
         {
             if (this.ck_steam.Checked)
             {

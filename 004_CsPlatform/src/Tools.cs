@@ -24,11 +24,7 @@ public static class Tools
     [DllImport("user32.dll")]
     public static extern int SendMessageA(int hWnd, int Msg, int wParam, ref CsPlatform.Po.COPYDATASTRUCT lParam);
 
-    static Tools()
-    {
-    }
-
-    public static bool RunGanme(string Path, string Flag)
+    public static bool RunGame(string Path, string Flag)
     {
         try
         {
@@ -46,7 +42,7 @@ public static class Tools
         return true;
     }
 
-    public static bool RunGanme(string Path, string exe, string Flag)
+    public static bool RunGame(string Path, string exe, string Flag)
     {
         try
         {
@@ -64,12 +60,12 @@ public static class Tools
         return true;
     }
 
-    public static string GetSerachGamePuth()
+    public static string GetSearchGamePath()
     {
         return "";
     }
 
-    public static bool GetGamePuth(ref string Path, ref string name)
+    public static bool GetGamePath(ref string Path, ref string name)
     {
         OpenFileDialog dialog = new OpenFileDialog {
             Filter = "Cs执行文件.exe|cstrike.exe;hl.exe"
@@ -84,7 +80,7 @@ public static class Tools
         return false;
     }
 
-    public static bool GetSteamGamePuth(ref string Path, ref string name)
+    public static bool GetSteamGamePath(ref string Path, ref string name)
     {
         OpenFileDialog dialog = new OpenFileDialog {
             Filter = "Cs执行文件.exe|cstrike.exe;hl.exe"
@@ -259,7 +255,7 @@ public static class Tools
             buff = udpclient.Receive(ref remoteEP);
             if (buff[4] == 68)
             {
-                return ReceivesPlays(buff);
+                return ReceivesPlayers(buff);
             }
             if (buff[4] == 65)
             {
@@ -269,7 +265,7 @@ public static class Tools
                 buff = udpclient.Receive(ref remoteEP);
                 if (buff[4] == 68)
                 {
-                    return ReceivesPlays(buff);
+                    return ReceivesPlayers(buff);
                 }
             }
         }
@@ -283,25 +279,22 @@ public static class Tools
         return null;
     }
     // 处理服务器玩家发送的包信息
-    public static List<Players> ReceivesPlays(byte[] buff)
+    public static List<Players> ReceivesPlayers(byte[] buff)
     {
         List<Players> players = new List<Players>();
-        byte[] buffer = buff;
-        int num = 5;
         int start = 7;
         int index = 0;
-        for (int i = 0; i < buffer[num]; i++)
+        for (int i = 0; i < buff[5]; i++)
         {
             try
             {
                 Players item = new Players();
-                index = IndexOf(buffer, 0, start);
-                item.Name = Encoding.UTF8.GetString(SubByte(buffer, start, index));
+                index = IndexOf(buff, 0, start);
+                item.Name = Encoding.UTF8.GetString(SubByte(buff, start, index));
                 start = index + 1;
-                item.Kill = BitConverter.ToInt32(buffer, start);
+                item.Kill = BitConverter.ToInt32(buff, start);
                 start += 4;
-                index = start + 4;
-                item.Time = Tools.GetTime(SubByte(buffer, start, start + 4));
+                item.Time = Tools.GetTime(SubByte(buff, start, start + 4));
                 start += 5;
                 players.Add(item);
             }
@@ -341,7 +334,7 @@ public static class Tools
     {
         DateTime now = DateTime.Now;
         now = DateTime.Parse(now.ToString("1970-01-01 00:00:00"));
-        return now.AddSeconds((double) BitConverter.ToSingle(bytes, 0));
+        return now.AddSeconds(BitConverter.ToSingle(bytes, 0));
     }
     private static UdpClient GetUdpClient()
     {
@@ -408,11 +401,6 @@ public static class Tools
             return Color.Violet;
         }
         return Color.White;
-    }
-
-    public static DuiPictureBox getItemName(string item)
-    {
-        return getItem(item);
     }
 
     public static DuiPictureBox getItem(string item)

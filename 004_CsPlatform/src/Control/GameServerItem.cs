@@ -48,7 +48,7 @@ public class GameServerItem : DuiBaseControl
         this.lbl_ping.Text = server.ping + "ms";
     }
 
-    private void ItemTest_MouseEnter(object sender, MouseEventArgs e)
+    private void GameServerItem_MouseEnter(object sender, MouseEventArgs e)
     {
         if (!base.IsSelected)
         {
@@ -56,7 +56,7 @@ public class GameServerItem : DuiBaseControl
         }
     }
 
-    private void ItemTest_MouseLeave(object sender, EventArgs e)
+    private void GameServerItem_MouseLeave(object sender, EventArgs e)
     {
         if (!base.IsSelected)
         {
@@ -113,7 +113,7 @@ public class GameServerItem : DuiBaseControl
         base.Controls.Add(lbl_map);
         base.Controls.Add(lbl_name);
         base.Size = new Size(618, 30);
-        this.MouseEnter += new EventHandler<MouseEventArgs>(this.ItemTest_MouseEnter);
-        this.MouseLeave += new EventHandler(this.ItemTest_MouseLeave);
+        this.MouseEnter += new EventHandler<MouseEventArgs>(this.GameServerItem_MouseEnter);
+        this.MouseLeave += new EventHandler(this.GameServerItem_MouseLeave);
     }
 }

@@ -19,11 +19,11 @@ public class PlayersItem : DuiBaseControl
     {
         this.InitializeComponent();
         this.lbl_name.Text = players.Name;
-        this.lbl_kill.Text = players.Kill.ToString() ?? "";
+        this.lbl_kill.Text = players.Kill.ToString();
         this.lbl_time.Text = players.Time.ToString("T");
     }
 
-    private void ItemTest_MouseEnter(object sender, MouseEventArgs e)
+    private void PlayersItem_MouseEnter(object sender, MouseEventArgs e)
     {
         if (!base.IsSelected)
         {
@@ -31,7 +31,7 @@ public class PlayersItem : DuiBaseControl
         }
     }
 
-    private void ItemTest_MouseLeave(object sender, EventArgs e)
+    private void PlayersItem_MouseLeave(object sender, EventArgs e)
     {
         if (!base.IsSelected)
         {
@@ -82,7 +82,7 @@ public class PlayersItem : DuiBaseControl
         base.Controls.Add(lbl_kill);
         base.Controls.Add(lbl_name);
         base.Size = new Size(350, 0x1a);
-        this.MouseEnter += new EventHandler<MouseEventArgs>(this.ItemTest_MouseEnter);
-        this.MouseLeave += new EventHandler(this.ItemTest_MouseLeave);
+        this.MouseEnter += new EventHandler<MouseEventArgs>(this.PlayersItem_MouseEnter);
+        this.MouseLeave += new EventHandler(this.PlayersItem_MouseLeave);
     }
 }
