@@ -42,7 +42,7 @@ namespace WinFormsControlLib.controls
         /// 数据集
         /// </summary>
         private List<object> dataList;
-        bool isReresh = false;
+        bool isRefresh = false;
         bool isCheckAll = false;
         string underLineColName;
         PropertyInfo[] properties;
@@ -341,7 +341,7 @@ namespace WinFormsControlLib.controls
 
         private void gridList_CellValueChanged(object sender, DSkinCellValueChangedEventArgs e)
         {
-            if (isReresh) return;
+            if (isRefresh) return;
 
             DuiCheckBox checkBox = e.Cell.CellControl as DuiCheckBox;
             if (checkBox != null)
@@ -387,14 +387,14 @@ namespace WinFormsControlLib.controls
             if (currentList.Count <= 0) return;
             // BeginInvoke needs a window handle; before one exists nothing is drawn until a later
             // call.
-            if (isReresh||!IsHandleCreated)
+            if (isRefresh||!IsHandleCreated)
             {
                 return;
             }
             // The flag is raised before the work is queued and lowered only at its end. Calls made
             // while a refresh is pending are dropped rather than queued, and
             // gridList_CellValueChanged ignores the values this refresh writes.
-            isReresh = true;
+            isRefresh = true;
     
             // The grid holds only one page of rows, and dSkinScrollBar1.Value is the index in
             // currentList of the top row. With the designed height of 548, a 30 px header and,
@@ -500,7 +500,6 @@ namespace WinFormsControlLib.controls
                                     // while scrolling.
                                     if (j == 0)
                                     {
-                                        var index = i + value;
                                         var key =  GetObjectValue(item);
                                         cell.Value = selectKeys.Contains(key);
                                         
@@ -526,7 +525,7 @@ namespace WinFormsControlLib.controls
                             }
                             
                         }
-                  isReresh = false;
+                  isRefresh = false;
             }));
         }
         public void InitMenuScript(ContextMenuStrip strip)
@@ -612,7 +611,7 @@ namespace WinFormsControlLib.controls
                         {
                             col2.Width = int.Parse(value);
                             DuiIcon icon = new DuiIcon();
-                            icon.Icon = (DSkin.Common.FontAwesomeChars)0xF0DC;
+                            icon.Icon = FontAwesomeChars.sort;
                             icon.Height = gridList.ColumnHeight;
                             icon.Tag = property.Name;
                             icon.Anchor = AnchorStyles.Right | AnchorStyles.Top;

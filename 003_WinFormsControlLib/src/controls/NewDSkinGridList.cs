@@ -98,7 +98,7 @@ namespace WinFormsControlLib.controls
             //显示复选框
             if (haveCheckbox == true)
             {
-                ColnumsAddCheckbox();
+                ColumnsAddCheckbox();
                 index++;
             }
             this.isShowRowNumber = _isShowRowNumber;
@@ -117,12 +117,12 @@ namespace WinFormsControlLib.controls
                 index++;
             }
             //获取所有属性
-            PropertyInfo[] Customerty = type.GetProperties();
+            PropertyInfo[] properties = type.GetProperties();
             //query主键属性
-            keyProperty = Customerty.FirstOrDefault(p => p.Name == primaryKey);
-            for (var i = 0; i < Customerty.Length; i++)
+            keyProperty = properties.FirstOrDefault(p => p.Name == primaryKey);
+            for (var i = 0; i < properties.Length; i++)
             {
-                PropertyInfo item = Customerty[i];
+                PropertyInfo item = properties[i];
                 Attribute attribute = item.GetCustomAttribute(typeof(GridListColumnAttribute), false);
                 if (attribute is GridListColumnAttribute param)
                 {
@@ -156,7 +156,7 @@ namespace WinFormsControlLib.controls
                     if (param.IsSort)
                     {
                         //排序图标
-                        DuiIcon orderPic = this.ColnmuAddOrderPic(newCol,dataPropertyName);
+                        DuiIcon orderPic = this.ColumnAddOrderPic(newCol,dataPropertyName);
                         newCol.Item.Controls.Add(orderPic);
                     }
                     this.Columns.Add(newCol);
@@ -181,7 +181,7 @@ namespace WinFormsControlLib.controls
         /// <summary>
         /// 增加复选列,并增加事件绑定
         /// </summary>
-        private void ColnumsAddCheckbox()
+        private void ColumnsAddCheckbox()
         {
             sall = new DuiCheckBox();
             sall.CheckedChanged += Sall_CheckedChanged;
@@ -207,7 +207,7 @@ namespace WinFormsControlLib.controls
         /// </summary>
         /// <param name="col"></param>
         /// <param name="dataPropertyName"></param>
-        private DuiIcon ColnmuAddOrderPic(DSkinGridListColumn col,string dataPropertyName)
+        private DuiIcon ColumnAddOrderPic(DSkinGridListColumn col,string dataPropertyName)
         {
 
             DuiIcon sortIcon = new DuiIcon();
@@ -367,7 +367,6 @@ namespace WinFormsControlLib.controls
                                 for (int j = 0; j < columnCount; j++)
                                 {
                                     var columnName = this.Columns[j].Name;
-                                    var col = this.Columns[j];
                                     // A column is matched by its header text. DisplayName wins
                                     // over GridListColumnAttribute.Name when a property has both.
                                     PropertyInfo[] proList = data.GetType().GetProperties();
@@ -385,13 +384,12 @@ namespace WinFormsControlLib.controls
                                             var attribute1 = (GridListColumnAttribute)item.GetCustomAttribute(typeof(GridListColumnAttribute), false);
                                             if (attribute1 != null)
                                             {
-                                                var name1 = ((GridListColumnAttribute)attribute1).Name;
+                                                var name1 = attribute1.Name;
                                                 flag = name1 == columnName;
                                             }
                                         }
                                         if (flag)
                                         {
-                                            Type tp = col.CellTemplate?.GetInterface("IValueChange");
                                             object value = item.GetValue(data);
                                             this.Rows[i].Cells[j].Value = value;
                                             break;
@@ -606,7 +604,6 @@ namespace WinFormsControlLib.controls
         /// </summary>
         private void ShowSelectRows()
         {
-            int start = (this.PageIndex - 1) * PageSize;
             for (int i = 0; i < this.Rows.Count; i++)
             {
                 var data = this.Rows[i].RowData;

@@ -22,18 +22,18 @@ namespace WinFormsControlLib.controls.helper
         /// <summary>
         /// 根据元数据初始化GridList的列表头
         /// </summary>
-        public static int InitGridListColumn(this DSkinGridList gridList, Type type, string _primaryKey, Func<DSkinGridListColumn, String, DuiIcon> colnmuAddOrderPicFunc, Dictionary<string, PropertyInfo> dicPropertyInfos, Dictionary<string, Int32> dicColumnIndex, DuiCheckBox allCheck, ref PropertyInfo keyProperty, bool haveCheckbox = true, bool _isShowRowNumber = true)
+        public static int InitGridListColumn(this DSkinGridList gridList, Type type, string _primaryKey, Func<DSkinGridListColumn, String, DuiIcon> columnAddOrderPicFunc, Dictionary<string, PropertyInfo> dicPropertyInfos, Dictionary<string, Int32> dicColumnIndex, DuiCheckBox allCheck, ref PropertyInfo keyProperty, bool haveCheckbox = true, bool _isShowRowNumber = true)
         {
             // Stays -1 when no column's DataPropertyName matches the primary key,
             // case-insensitively; callers get -1 in that case.
-            int _checkboxColumnIndex = -1;
+            int primaryKeyColumnIndex = -1;
             // Starts at -1 so the first added column gets index 0; each fixed column bumps it so
             // attribute columns map to their real position. With checkbox and row number on, the
             // first attribute column is index 2.
             int columnIndex = -1;
             if (haveCheckbox)
             {
-                ColnumsAddCheckbox(gridList, allCheck, Color.Transparent);
+                ColumnsAddCheckbox(gridList, allCheck, Color.Transparent);
                 columnIndex++;
             }
             if (_isShowRowNumber)
@@ -55,7 +55,6 @@ namespace WinFormsControlLib.controls.helper
             PropertyInfo[] proInfos = type.GetProperties();
             // Exact, case-sensitive name match; null when the type has no such property.
             keyProperty = proInfos.FirstOrDefault(p => p.Name == _primaryKey);
-            int headerHeight = gridList.ColumnHeight;
             for (int i = 0; i < proInfos.Length; i++)
             {
                 PropertyInfo p = proInfos[i];
@@ -64,13 +63,13 @@ namespace WinFormsControlLib.controls.helper
                 Attribute attribute = p.GetCustomAttribute(typeof(GridListColumnAttribute), false);
                 if (attribute is GridListColumnAttribute colAttr)
                 {
-                    string bindFiledName = p.Name;
-                    string dataPropertyName = bindFiledName;
+                    string bindFieldName = p.Name;
+                    string dataPropertyName = bindFieldName;
                     // Indexer assignment overwrites earlier entries, so reusing the dictionaries
                     // across calls does not throw on duplicate names.
-                    dicPropertyInfos[bindFiledName] = p;
+                    dicPropertyInfos[bindFieldName] = p;
                     // Pre-increment records the position this column takes once added below.
-                    dicColumnIndex[bindFiledName] = ++columnIndex;
+                    dicColumnIndex[bindFieldName] = ++columnIndex;
                     DSkinGridListColumn col = new DSkinGridListColumn();
                     col.Name = colAttr.Name;
                     col.Tag = colAttr.Width;
@@ -87,7 +86,7 @@ namespace WinFormsControlLib.controls.helper
                         // The callback is called only for sortable columns and must return the
                         // icon to place in the header; a null return is passed straight to
                         // Controls.Add.
-                        DuiIcon orderpic = colnmuAddOrderPicFunc(col, dataPropertyName);
+                        DuiIcon orderpic = columnAddOrderPicFunc(col, dataPropertyName);
                         col.Item.Controls.Add(orderpic);
                     }
                     gridList.Columns.Add(col);
@@ -100,11 +99,11 @@ namespace WinFormsControlLib.controls.helper
                 // as soon as any column has a non-empty DataPropertyName.
                 if (!string.IsNullOrEmpty(columnDataPropertyName) && columnDataPropertyName.ToLower() == _primaryKey.ToLower())
                 {
-                    _checkboxColumnIndex = i;
+                    primaryKeyColumnIndex = i;
                     break;
                 }
             }
-            return _checkboxColumnIndex;
+            return primaryKeyColumnIndex;
         }
         /// <summary>
         /// Builds a single-color gradient brush for the header hover and press states.
@@ -121,16 +120,16 @@ namespace WinFormsControlLib.controls.helper
         /// <summary>
         /// 根据元数据初始化GridList的列表头
         /// </summary>
-        public static int InitGridListColumn(this DSkinGridList gridList, Type type, string _primaryKey, Func<DSkinGridListColumn, String, DuiIcon> colnmuAddOrderPicFunc, Dictionary<string, PropertyInfo> dicPropertyInfos, Dictionary<string, Int32> dicColumnIndex, DuiCheckBox allCheck,Color headerBackColor, ref PropertyInfo keyProperty, bool haveCheckbox = true, bool _isShowRowNumber = true)
+        public static int InitGridListColumn(this DSkinGridList gridList, Type type, string _primaryKey, Func<DSkinGridListColumn, String, DuiIcon> columnAddOrderPicFunc, Dictionary<string, PropertyInfo> dicPropertyInfos, Dictionary<string, Int32> dicColumnIndex, DuiCheckBox allCheck,Color headerBackColor, ref PropertyInfo keyProperty, bool haveCheckbox = true, bool _isShowRowNumber = true)
         {
 
             // Same as the overload above, but header items take headerBackColor instead of fixed
             // white and transparent.
-            int _checkboxColumnIndex = -1;
+            int primaryKeyColumnIndex = -1;
             int columnIndex = -1;
             if (haveCheckbox == true)
             {
-                ColnumsAddCheckbox(gridList, allCheck, headerBackColor);
+                ColumnsAddCheckbox(gridList, allCheck, headerBackColor);
                 columnIndex++;
             }
             if (_isShowRowNumber == true)
@@ -147,17 +146,16 @@ namespace WinFormsControlLib.controls.helper
 
             PropertyInfo[] proInfos = type.GetProperties();
             keyProperty= proInfos.FirstOrDefault(p=>p.Name==_primaryKey);
-            int headerHeight = gridList.ColumnHeight;
             for (int i = 0; i < proInfos.Length; i++)
             {
                 PropertyInfo p = proInfos[i];
                 Attribute attribute = p.GetCustomAttribute(typeof(GridListColumnAttribute), false);
                 if (attribute is GridListColumnAttribute colAttr)
                 {
-                    string bindFiledName = p.Name;
-                    string dataPropertyName = bindFiledName;
-                    dicPropertyInfos[bindFiledName] = p;
-                    dicColumnIndex[bindFiledName] = ++columnIndex;
+                    string bindFieldName = p.Name;
+                    string dataPropertyName = bindFieldName;
+                    dicPropertyInfos[bindFieldName] = p;
+                    dicColumnIndex[bindFieldName] = ++columnIndex;
                     DSkinGridListColumn col = new DSkinGridListColumn();
                     col.Name = colAttr.Name;
                     col.Tag = colAttr.Width;
@@ -172,7 +170,7 @@ namespace WinFormsControlLib.controls.helper
                     }                    
                     if (colAttr.IsSort)
                     {
-                        DuiIcon orderpic = colnmuAddOrderPicFunc(col, dataPropertyName);
+                        DuiIcon orderpic = columnAddOrderPicFunc(col, dataPropertyName);
                         col.Item.Controls.Add(orderpic);
                     }
                     gridList.Columns.Add(col);
@@ -184,24 +182,21 @@ namespace WinFormsControlLib.controls.helper
                 string columnDataPropertyName = gridList.Columns[i].DataPropertyName;
                 if (!string.IsNullOrEmpty(columnDataPropertyName) && columnDataPropertyName.ToLower() == _primaryKey.ToLower())
                 {
-                    _checkboxColumnIndex = i;
+                    primaryKeyColumnIndex = i;
                     break;
                 }
             }
-            return _checkboxColumnIndex;
+            return primaryKeyColumnIndex;
         }
         public static void InitGridListColumn(this DSkinGridList gridList, Type type, Color headerBackColor, bool haveCheckbox = true, bool isShowRowNumber = true)
         {
-            int _checkboxColumnIndex = -1;
             if (haveCheckbox == true)
             {
-                // Counts the fixed leading columns; the value is not returned.
-                _checkboxColumnIndex++;
                 DuiCheckBox dCheckBox = new DuiCheckBox();
                 // The header checkbox is created here, so its checked state drives every row
                 // through CheckedALL.
                 dCheckBox.CheckedChanged += (o, e) => { CheckedALL(gridList, dCheckBox.Checked); };//头列表中的checkbox事件;
-                ColnumsAddCheckbox(gridList, dCheckBox, headerBackColor);
+                ColumnsAddCheckbox(gridList, dCheckBox, headerBackColor);
             }
             if (isShowRowNumber == true)
             {
@@ -212,22 +207,20 @@ namespace WinFormsControlLib.controls.helper
                 ColumnNull.DataPropertyName = "";
                 ColumnNull.Item.BackColor = headerBackColor;
                 gridList.Columns.Add(ColumnNull);
-                _checkboxColumnIndex++;
             }
 
             // Hover and press brushes are set only by this overload.
             gridList.ColumnHeaderHoverBrush = getBruch(Color.FromArgb(229, 243, 255));
             gridList.ColumnHeaderPressBrush = getBruch(Color.Gainsboro);
             PropertyInfo[] proInfos = type.GetProperties();
-            int headerHeight = gridList.ColumnHeight;
             for (int i = 0; i < proInfos.Length; i++)
             {
                 PropertyInfo p = proInfos[i];
                 Attribute attribute = p.GetCustomAttribute(typeof(GridListColumnAttribute), false);
                 if (attribute is GridListColumnAttribute colAttr)
                 {
-                    string bindFiledName = p.Name;
-                    string dataPropertyName = bindFiledName;
+                    string bindFieldName = p.Name;
+                    string dataPropertyName = bindFieldName;
                     DSkinGridListColumn col = new DSkinGridListColumn();
                     col.Name = colAttr.Name;
                     col.Tag = colAttr.Width;
@@ -294,16 +287,16 @@ namespace WinFormsControlLib.controls.helper
             }
         }
 
-        private static void ColnumsAddCheckbox(DSkinGridList gridList, DuiCheckBox allCheck, Color headerBackColor)
+        private static void ColumnsAddCheckbox(DSkinGridList gridList, DuiCheckBox allCheck, Color headerBackColor)
         {
             allCheck.Text = "";
             allCheck.Location = new Point(4, 5);
             // Tag 30 gives this column a fixed base width, so it counts toward sumWidth but gets
             // no share of the free width.
-            DSkinGridListColumn checkboxColnums = new DSkinGridListColumn() { ItemType = ControlType.CheckBoxControl, Name = "", Width = 30, Tag = 30,EnabledOrder=false,DockStyle = DockStyle.Right };
-            checkboxColnums.Item.BackColor = headerBackColor;
-            checkboxColnums.Item.Controls.Add(allCheck);
-            gridList.Columns.Add(checkboxColnums);
+            DSkinGridListColumn checkboxColumn = new DSkinGridListColumn() { ItemType = ControlType.CheckBoxControl, Name = "", Width = 30, Tag = 30,EnabledOrder=false,DockStyle = DockStyle.Right };
+            checkboxColumn.Item.BackColor = headerBackColor;
+            checkboxColumn.Item.Controls.Add(allCheck);
+            gridList.Columns.Add(checkboxColumn);
         }
 
         /// <summary>
@@ -315,7 +308,6 @@ namespace WinFormsControlLib.controls.helper
         public static void ChangeColumnWidth(this DSkinGridList gridlist, GridListConfig config, int windowWidth)
         {
             int sumWidth = 0;
-            int colCount = 0;
             foreach (DSkinGridListColumn item in gridlist.Columns)
             {
                 // Tag must parse as an int or int.Parse throws; columns without a positive Tag are
@@ -327,7 +319,6 @@ namespace WinFormsControlLib.controls.helper
                     {
                         item.Width = w;
                         sumWidth += w;
-                        colCount++;
                     }
                 }
             }
@@ -383,7 +374,6 @@ namespace WinFormsControlLib.controls.helper
         public static void ChangeColumnWidth(this DSkinGridList gridlist, bool isShowCheckBox = true, bool isShowRowNumber = true)
         {
             int sumWidth = 0;
-            int colCount = 0;
             foreach (DSkinGridListColumn item in gridlist.Columns)
             {
                 if (item.Tag != null)
@@ -393,7 +383,6 @@ namespace WinFormsControlLib.controls.helper
                     {
                         item.Width = w;
                         sumWidth += w;
-                        colCount++;
                     }
                 }
             }
