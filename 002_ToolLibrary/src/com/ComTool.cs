@@ -127,7 +127,7 @@ namespace ToolLibrary.com
                         // An empty string counts as missing and gives the default.
                         if (!string.IsNullOrEmpty(mystr))
                         {
-                            return mystr.ToString();
+                            return mystr;
                         }
                         break;
                 }

@@ -20,14 +20,14 @@ namespace ToolLibrary.log
                 try
                 {
                     //创建日志目录
-                    string floder = AppDomain.CurrentDomain.BaseDirectory + "\\Log";
-                    if (!Directory.Exists(floder))
+                    string folder = AppDomain.CurrentDomain.BaseDirectory + "\\Log";
+                    if (!Directory.Exists(folder))
                     {
-                        Directory.CreateDirectory(floder);
+                        Directory.CreateDirectory(folder);
                     }
 
                     //文件
-                    string path = floder + "\\" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
+                    string path = folder + "\\" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt";
                     using (StreamWriter sw = File.AppendText(path))
                     {
                         sw.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "==========>" + log + "\r\n");

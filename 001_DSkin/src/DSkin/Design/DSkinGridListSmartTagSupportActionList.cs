@@ -72,7 +72,7 @@ namespace DSkin.Design
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return (object)GetProperty("DataSource").GetValue(Component);
+                return GetProperty("DataSource").GetValue(Component);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
